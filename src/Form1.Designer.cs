@@ -163,6 +163,7 @@ namespace PelsaLor
             this.label26 = new System.Windows.Forms.Label();
             this.label27 = new System.Windows.Forms.Label();
             this.label28 = new System.Windows.Forms.Label();
+            this.statusStrip1.SuspendLayout();
             this.menuStrip1.SuspendLayout();
             this.tabControl1.SuspendLayout();
             this.basic.SuspendLayout();
@@ -270,6 +271,9 @@ namespace PelsaLor
             // 
             // statusStrip1
             // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripProgressBar1,
+            this.StatusLabel});
             this.statusStrip1.Location = new System.Drawing.Point(0, 471);
             this.statusStrip1.Name = "statusStrip1";
             this.statusStrip1.Size = new System.Drawing.Size(544, 22);
@@ -1683,6 +1687,8 @@ namespace PelsaLor
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this.Form1_Load);
             this.Resize += new System.EventHandler(this.Form1_Resize);
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.tabControl1.ResumeLayout(false);
@@ -1719,7 +1725,7 @@ namespace PelsaLor
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button AddEntry;
+        public System.Windows.Forms.Button AddEntry;
         private System.Windows.Forms.Button Saveentry;
         private System.Windows.Forms.Button deleteentry;
         private System.Windows.Forms.StatusStrip statusStrip1;

@@ -57,9 +57,10 @@ namespace PelsaLor
                 }
                 else
                 {
-                    // Close inside the constructor runs before the form is shown. iniloc is still
-                    // null here when the later IniFile construction runs.
+                    // Close inside the constructor disposes the form before it is shown, so
+                    // Program does not run it.
                     this.Close(); //nothing to do without the ini!
+                    return;
                 }
             }
             Gvars.inifile = new IniFile(iniloc);
