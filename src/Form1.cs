@@ -559,9 +559,8 @@ namespace PelsaLor
             if (result == DialogResult.OK)
             {
                 iniloc = filebrowser.FileName;
-                // This replaces the shared ini object. The ini read at start is not rebuilt here.
                 Gvars.inifile = new IniFile(iniloc);
-                Gvars.inifile.Load();
+                i = new IniWrapper(Gvars.inifile); //the editor works on the loaded ini
                 StatusLabel.Text = "Loaded : " + filebrowser.FileName;
             }
         }
@@ -582,7 +581,7 @@ namespace PelsaLor
                 // are lost.
                 File.Copy(filebrowser.FileName, iniloc, true);
                 Gvars.inifile = new IniFile(iniloc);
-                Gvars.inifile.Load();
+                i = new IniWrapper(Gvars.inifile); //the editor works on the restored ini
                 realcatagories.Clear();
                 maskcatagories.Clear();
                 keypicker.Items.Clear();
