@@ -161,6 +161,7 @@ namespace PelsaLor
                             else
                             {
                                 editedgames.Add(section); //otherwise... key didn't exist in new ini, carry over...
+                                break;
                             }
                         }
                     }
