@@ -935,10 +935,9 @@ namespace PelsaLor
             }
             string padch = padchar;
             string temp = statustextbox.Text;
-            // The loop runs pad + 1 times, so each side gets one more padding character than the
-            // slider shows. For example, "Hello" with pad 3 and "=" becomes "====Hello====", 13
-            // characters.
-            for (int z = 0; z <= pad; z++) //adds X amount of padchars to either side..
+            // The loop runs pad times, one padding character on each side per pass. For example,
+            // "Hello" with pad 3 and "=" becomes "===Hello===", 11 characters.
+            for (int z = 0; z < pad; z++) //adds X amount of padchars to either side..
             {
                 // Each pass adds two characters. Stopping once the length passes 98 means the
                 // result never exceeds 100, except when the typed text is already longer than 98.
@@ -1105,7 +1104,7 @@ namespace PelsaLor
             int spd = speed;
             string padch = padchar;
             string temp = statustextbox.Text;
-            for (int z = 0; z <= pad; z++) //adds X amount of characters to either side..
+            for (int z = 0; z < pad; z++) //adds X amount of characters to either side..
             {
                 if (temp.Length > 98) { break; }//1 more and we break belmevio's character limit of 100
                 temp = padch + temp + padch; //add the padding..

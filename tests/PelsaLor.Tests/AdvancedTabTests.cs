@@ -120,7 +120,7 @@ namespace PelsaLor.Tests
             form.search.PerformClick();
             Assert.Equal("2 - Kingdom Forge", form.EntriesComboBox.Text);
             form.searchbox.Text = "TUNNEL";
-            Helper.Press(form.searchbox, '\r');
+            Helper.Raise(form.searchbox, "OnKeyPress", new KeyPressEventArgs('\r'));
             Assert.Equal("3 - Tunnel Runner", form.EntriesComboBox.Text);
             form.Close();
         }

@@ -65,11 +65,11 @@ namespace PelsaLor.Tests
         }
 
         /// <summary>
-        /// Raises a key press on a control, as typing the key does.
+        /// Raises a control's event as the user's typing or dragging does, e.g. "OnKeyPress".
         /// </summary>
-        public static void Press(Control c, char key)
+        public static void Raise(Control c, string method, EventArgs e)
         {
-            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyPressEventArgs(key) });
+            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { e.GetType() }, null).Invoke(c, new object[] { e });
         }
 
         /// <summary>
