@@ -14,6 +14,7 @@ namespace PelsaLor.Tests
     public static class Helper
     {
         private static Timer answerer;
+        public static List<string> Answered = new List<string>(); //captions of the dialogs answered
 
         /// <summary>
         /// A copy of the stand-in games list in a new folder.
@@ -95,6 +96,7 @@ namespace PelsaLor.Tests
                         continue;
                     }
                     string answer = queue.Dequeue();
+                    Answered.Add(f.Text);
                     Button press = null;
                     foreach (Control c in f.Controls)
                     {

@@ -47,5 +47,16 @@ namespace PelsaLor.Tests
             Assert.Contains("ShortName=raiders", File.ReadAllText(ini));
             form.Close();
         }
+
+        [Fact]
+        public void HelpContactShowsHowToReachTheAuthor()
+        {
+            Form1 form = Helper.Open(Helper.CopyStub());
+            Helper.Answered.Clear();
+            Helper.Answer("OK");
+            Helper.Click(form, "liveChatToolStripMenuItem");
+            Assert.Equal(new[] { "How to reach me" }, Helper.Answered.ToArray());
+            form.Close();
+        }
     }
 }
