@@ -27,14 +27,7 @@ namespace PelsaLor.Tests
         private static AddKey OpenAddKey(Form1 form)
         {
             Helper.Click(form, "addkey");
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f is AddKey)
-                {
-                    return (AddKey)f;
-                }
-            }
-            return null;
+            return Helper.Find<AddKey>();
         }
 
         [Fact]

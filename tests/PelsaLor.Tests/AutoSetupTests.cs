@@ -10,14 +10,7 @@ namespace PelsaLor.Tests
         {
             form.tabControl1.SelectedIndex = 0;
             Helper.Click(form, "button2");
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f is autosetup)
-                {
-                    return (autosetup)f;
-                }
-            }
-            return null;
+            return Helper.Find<autosetup>();
         }
 
         [Fact]

@@ -47,6 +47,21 @@ namespace PelsaLor.Tests
             return form;
         }
 
+        /// <summary>
+        /// The open form of that type, e.g. the one a button just showed.
+        /// </summary>
+        public static T Find<T>() where T : Form
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f is T)
+                {
+                    return (T)f;
+                }
+            }
+            return null;
+        }
+
         public static T Get<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);

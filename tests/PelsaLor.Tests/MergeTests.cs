@@ -27,14 +27,7 @@ namespace PelsaLor.Tests
         {
             Helper.Answer("OK", oldpath, "OK", newpath);
             Helper.Click(form, "mergeIniToolStripMenuItem");
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f is Form2)
-                {
-                    return (Form2)f;
-                }
-            }
-            return null;
+            return Helper.Find<Form2>();
         }
 
         private static string Write(string text)

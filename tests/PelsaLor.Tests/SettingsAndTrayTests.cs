@@ -9,14 +9,7 @@ namespace PelsaLor.Tests
         private static Form4 OpenSettings(Form1 form)
         {
             Helper.Click(form, "settingsToolStripMenuItem");
-            foreach (Form f in Application.OpenForms)
-            {
-                if (f is Form4)
-                {
-                    return (Form4)f;
-                }
-            }
-            return null;
+            return Helper.Find<Form4>();
         }
 
         [Fact]
