@@ -19,7 +19,7 @@ namespace PelsaLor.Tests
             string ini = Helper.CopyStub();
             string exe = Path.Combine(Path.GetDirectoryName(ini), "moonlander.exe");
             File.WriteAllText(exe, "");
-            Properties.Settings.Default.Defaultini = ini;
+            Helper.PointSettingsAt(ini);
             Form1 form = new Form1(); // the entry list is not filled yet
             form.Show();
             autosetup setup = OpenAutoSetup(form);

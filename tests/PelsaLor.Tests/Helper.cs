@@ -29,16 +29,24 @@ namespace PelsaLor.Tests
         }
 
         /// <summary>
-        /// Points the settings at the ini and opens the main window on it, shown, on the Advanced
-        /// tab with the entry list filled.
+        /// Points the settings at the ini as on a first start, whatever an earlier test left in
+        /// them, so that no start-up prompt waits for an answer.
         /// </summary>
-        public static Form1 Open(string ini)
+        public static void PointSettingsAt(string ini)
         {
             Properties.Settings.Default.Defaultini = ini;
             Properties.Settings.Default.Firstrun = true;
             Properties.Settings.Default.backupatload = false;
             Properties.Settings.Default.alwaysminimizetotray = false;
             Properties.Settings.Default.showballoons = false;
+        }
+
+        /// <summary>
+        /// Opens the main window on the ini, shown, on the Advanced tab with the entry list filled.
+        /// </summary>
+        public static Form1 Open(string ini)
+        {
+            PointSettingsAt(ini);
             Form1 form = new Form1();
             form.Show();
             form.tabControl1.SelectedIndex = 1;

@@ -92,7 +92,7 @@ namespace PelsaLor.Tests
         [Fact]
         public void DecliningTheMergeAtStartRecordsTheNewVersion()
         {
-            Properties.Settings.Default.Defaultini = Helper.CopyStub(); // Version=3
+            Helper.PointSettingsAt(Helper.CopyStub()); // Version=3
             Properties.Settings.Default.Firstrun = false;
             Properties.Settings.Default.iniversion = 2;
             Helper.Answer("No", "OK");

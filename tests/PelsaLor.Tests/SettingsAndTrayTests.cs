@@ -34,7 +34,9 @@ namespace PelsaLor.Tests
             Assert.True(Properties.Settings.Default.alwaysminimizetotray);
             Assert.False(Properties.Settings.Default.showhelptooltips);
             Assert.Equal(ini, Properties.Settings.Default.Defaultini);
-            Assert.True(Helper.Get<CheckBox>(OpenSettings(form), "alwaysminimizetotray").Checked);
+            settings = OpenSettings(form);
+            Assert.True(Helper.Get<CheckBox>(settings, "alwaysminimizetotray").Checked);
+            settings.Close();
             Properties.Settings.Default.showhelptooltips = true;
             form.Close();
         }
@@ -61,7 +63,7 @@ namespace PelsaLor.Tests
             string ini = Helper.CopyStub();
             string folder = Path.Combine(Path.GetDirectoryName(ini), "backups");
             Directory.CreateDirectory(folder);
-            Properties.Settings.Default.Defaultini = ini;
+            Helper.PointSettingsAt(ini);
             Properties.Settings.Default.backupatload = true;
             Properties.Settings.Default.backuplocation = folder;
             Form1 form = new Form1();
