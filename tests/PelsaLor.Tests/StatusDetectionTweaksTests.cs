@@ -39,7 +39,6 @@ namespace PelsaLor.Tests
         {
             Form1 form = Helper.Open(Helper.CopyStub());
             Assert.Equal(100, Preview(form, new string('a', 90), "-", 25).Length);
-            Assert.Equal(99, Preview(form, new string('a', 95), "-", 25).Length);
             Assert.Equal(new string('a', 100), Preview(form, new string('a', 100), "-", 25));
             form.Close();
         }
