@@ -170,7 +170,10 @@ namespace PelsaLor
             // Both loaded inis go to Form2 along with the flagged list, so that form performs the
             // carry-over.
             Form2 tempdebug = new Form2(editedgames, oldini, newini);
-            tempdebug.Show();
+            // Owned, so it stays in front of the editor. At start the editor is not on screen yet,
+            // so the list is shown once the editor is.
+            if (Visible) { tempdebug.Show(this); }
+            else { Shown += delegate { tempdebug.Show(this); }; }
         }
         public void getEditedCatagories()
         {
@@ -562,6 +565,7 @@ namespace PelsaLor
                 iniloc = filebrowser.FileName;
                 Gvars.inifile = new IniFile(iniloc);
                 i = new IniWrapper(Gvars.inifile); //the editor works on the loaded ini
+                getAllCatagories(); //and lists its entries
                 StatusLabel.Text = "Loaded : " + filebrowser.FileName;
             }
         }
@@ -589,6 +593,7 @@ namespace PelsaLor
                 EntriesComboBox.Items.Clear();
                 keypicker.Enabled = false;
                 keyvalue.Enabled = false;
+                getAllCatagories(); //list the restored entries
                 StatusLabel.Text = "Successfully restored from backup.";
             }
 

@@ -28,16 +28,20 @@ namespace PelsaLor.Tests
         {
             string first = Helper.CopyStub();
             string loaded = Helper.CopyStub();
+            File.WriteAllText(loaded, "[Version]\r\nVersion=3\r\n[8]\r\nLongName=Loaded Game\r\n");
             Form1 form = Helper.Open(first);
             Helper.Answer(loaded);
             Helper.Click(form, "loadXfiregamesiniToolStripMenuItem");
             Assert.Equal(loaded, form.iniloc);
-            form.EntriesComboBox.SelectedIndex = 2; // 1 - Star Raiders
-            form.keyvalue.Text = "Star Raiders Deluxe";
+            object[] entries = { "Version - ", "8 - Loaded Game" };
+            Assert.Equal(entries, new System.Collections.ArrayList(form.EntriesComboBox.Items).ToArray());
+            Assert.Equal(entries, new System.Collections.ArrayList(Helper.Get<System.Windows.Forms.ComboBox>(form, "gamedetectiongamescombobox").Items).ToArray());
+            form.EntriesComboBox.SelectedIndex = 1;
+            form.keyvalue.Text = "Loaded Game Deluxe";
             Helper.Click(form, "Savekey");
             form.CommitChanges.PerformClick();
-            Assert.Contains("LongName=Star Raiders Deluxe", File.ReadAllLines(loaded));
-            Assert.DoesNotContain("LongName=Star Raiders Deluxe", File.ReadAllLines(first));
+            Assert.Contains("LongName=Loaded Game Deluxe", File.ReadAllLines(loaded));
+            Assert.DoesNotContain("LongName=Loaded Game Deluxe", File.ReadAllLines(first));
             form.Close();
         }
 
@@ -68,8 +72,6 @@ namespace PelsaLor.Tests
             Helper.Answer(backup);
             Helper.Click(form, "restoreFromBackupToolStripMenuItem");
             Assert.Equal(File.ReadAllText(backup), File.ReadAllText(ini));
-            form.tabControl1.Focus();
-            form.EntriesComboBox.Focus();
             Assert.Equal(new object[] { "Version - ", "7 - Backed Up Game" }, new System.Collections.ArrayList(form.EntriesComboBox.Items).ToArray());
             form.Close();
         }

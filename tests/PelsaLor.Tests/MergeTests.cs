@@ -90,6 +90,23 @@ namespace PelsaLor.Tests
         }
 
         [Fact]
+        public void AcceptingTheMergeAtStartShowsTheListInFrontOfTheEditor()
+        {
+            Helper.PointSettingsAt(Helper.CopyStub()); // Version=3
+            Properties.Settings.Default.Firstrun = false;
+            Properties.Settings.Default.iniversion = 2;
+            Helper.Answer("Yes", "OK", Write(OldIni), "OK", Write(NewIni));
+            Form1 form = new Form1();
+            Assert.Null(Helper.Find<Form2>()); // not behind the editor that is not yet shown
+            form.Show();
+            Form2 merge = Helper.Find<Form2>();
+            Assert.True(merge.Visible);
+            Assert.Same(form, merge.Owner); // stays in front of it
+            merge.Close();
+            form.Close();
+        }
+
+        [Fact]
         public void DecliningTheMergeAtStartRecordsTheNewVersion()
         {
             Helper.PointSettingsAt(Helper.CopyStub()); // Version=3
