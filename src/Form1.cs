@@ -1792,9 +1792,9 @@ namespace PelsaLor
 
         private void notifyicon1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            notifyicon1.Visible = false;
             Show();
             WindowState = FormWindowState.Normal;
+            notifyicon1.Visible = false; //last, as in trayrestore_Click, so Form1_Resize leaves the window shown
 
         }
 
@@ -1968,6 +1968,7 @@ namespace PelsaLor
 
         private void trayexit_Click(object sender, EventArgs e)
         {
+            notifyicon1.Visible = false; //a tray icon left showing keeps the process from ending cleanly
             this.Close();
             
         }
@@ -1982,8 +1983,9 @@ namespace PelsaLor
         private void Form1_Resize(object sender, EventArgs e)
         {
             // Minimizing goes to the tray only when the setting asks for it, by reusing the menu
-            // item's handler.
-            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized && Properties.Settings.Default.alwaysminimizetotray == true)
+            // item's handler. A window in the tray (icon showing) is not sent there again: under
+            // Mono it still reads as minimized while the tray brings it back.
+            if (this.WindowState == System.Windows.Forms.FormWindowState.Minimized && Properties.Settings.Default.alwaysminimizetotray == true && !notifyicon1.Visible)
             {
                 minimizeToTaskbarToolStripMenuItem.PerformClick();
             }

@@ -89,9 +89,10 @@ namespace PelsaLor.Tests
         }
 
         /// <summary>
-        /// Raises a control's event as the user's typing or dragging does, e.g. "OnKeyPress".
+        /// Raises a control's or the tray icon's event as the user's typing, dragging or clicking
+        /// does, e.g. "OnKeyPress".
         /// </summary>
-        public static void Raise(Control c, string method, EventArgs e)
+        public static void Raise(object c, string method, EventArgs e)
         {
             c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new Type[] { e.GetType() }, null).Invoke(c, new object[] { e });
         }

@@ -89,22 +89,46 @@ namespace PelsaLor.Tests
             form.Close();
         }
 
-        [Fact]
-        public void MinimizingGoesToTheTrayWhenTheSettingSaysSo()
+        /// <summary>
+        /// Minimizes the window as the window manager does, and waits until it has gone to the tray.
+        /// </summary>
+        private static void Minimize(Form1 form)
         {
-            Form1 form = Helper.Open(Helper.CopyStub());
-            Properties.Settings.Default.alwaysminimizetotray = true;
-            form.WindowState = FormWindowState.Minimized; // the window manager minimizes it
+            form.WindowState = FormWindowState.Minimized;
             for (int n = 0; n < 40 && form.Visible; n++)
             {
                 System.Threading.Thread.Sleep(50);
                 Application.DoEvents();
             }
-            Properties.Settings.Default.alwaysminimizetotray = false;
             Assert.False(form.Visible);
             Assert.True(Helper.Get<NotifyIcon>(form, "notifyicon1").Visible);
+        }
+
+        private static void AssertRestored(Form1 form)
+        {
+            Application.DoEvents();
+            Assert.True(form.Visible);
+            Assert.Equal(FormWindowState.Normal, form.WindowState);
+            Assert.False(Helper.Get<NotifyIcon>(form, "notifyicon1").Visible);
+        }
+
+        [Fact]
+        public void MinimizingGoesToTheTrayWhenTheSettingSaysSoAndComesBack()
+        {
+            Form1 form = Helper.Open(Helper.CopyStub());
+            NotifyIcon tray = Helper.Get<NotifyIcon>(form, "notifyicon1");
+            Properties.Settings.Default.alwaysminimizetotray = true;
+            Minimize(form);
+            Helper.Raise(tray, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            AssertRestored(form);
+            Minimize(form);
+            Helper.Click(form, "trayrestore");
+            AssertRestored(form);
+            Minimize(form);
+            Properties.Settings.Default.alwaysminimizetotray = false;
             Helper.Click(form, "trayexit");
             Assert.True(form.IsDisposed);
+            Assert.False(tray.Visible);
         }
     }
 }
