@@ -1797,7 +1797,7 @@ namespace PelsaLor
         private System.Windows.Forms.TabPage xfiregamedetectiontab;
         private System.Windows.Forms.Label characterlimitlabel;
         private System.Windows.Forms.TextBox gamedetectionstatustextbox;
-        private System.Windows.Forms.ComboBox gamedetectiongamescombobox;
+        public System.Windows.Forms.ComboBox gamedetectiongamescombobox;
         private System.Windows.Forms.Label label18;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.CheckBox enabledetection;

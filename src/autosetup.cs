@@ -39,12 +39,12 @@ namespace PelsaLor
             {
                 form.getAllCatagories();
             }
-            // The same match as Form1's search: an entry whose "id - LongName" holds the name.
-            bool found = form.maskcatagories.Exists(s => s.ToUpper().Contains(name.ToUpper()));
+            // Only the entry whose LongName is the name, in any case, is edited.
+            int index = form.realcatagories.FindIndex(s => form.i.GetValue(s, "LongName").Equals(name, StringComparison.OrdinalIgnoreCase));
+            bool found = index >= 0;
             if (found)
             {
-                form.searchbox.Text = name;
-                form.search.PerformClick();
+                form.EntriesComboBox.SelectedIndex = index;
             }
             else
             {
@@ -56,14 +56,10 @@ namespace PelsaLor
             String section = form.realcatagories[form.EntriesComboBox.SelectedIndex];
             form.i.WriteValue(section, "LauncherExe", exebox.Text);
             form.i.WriteValue(section, "DetectExe", Path.GetFileName(exebox.Text));
-            // The lists are read again so they show the new name and keys.
+            // The lists are read again so they show the new name and keys, with this entry selected.
             form.getAllCatagories();
-            form.tabControl1.SelectedIndex = 3;
-            form.customstatussearchbox.Text = name;
-            form.gamedetectionsearch.PerformClick();
-            form.tabControl1.SelectedIndex = 1;
-            form.searchbox.Text = name;
-            form.search.PerformClick();
+            form.EntriesComboBox.SelectedIndex = form.realcatagories.IndexOf(section);
+            form.gamedetectiongamescombobox.SelectedIndex = form.EntriesComboBox.SelectedIndex;
             form.CommitChanges.Enabled = true;
             form.StatusLabel.Text = (found ? "Auto Setup edited entry " : "Auto Setup added entry ") + section + " - " + name + ". Commit to save it.";
             this.Close();

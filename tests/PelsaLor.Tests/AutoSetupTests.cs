@@ -47,7 +47,7 @@ namespace PelsaLor.Tests
         {
             Form1 form = Helper.Open(Helper.CopyStub());
             autosetup setup = OpenAutoSetup(form);
-            Helper.Get<TextBox>(setup, "gamename").Text = "kingdom";
+            Helper.Get<TextBox>(setup, "gamename").Text = "kingdom forge";
             Helper.Get<TextBox>(setup, "exebox").Text = "/games/kf/kforge.exe";
             Helper.Click(setup, "finish");
             Assert.Equal(5, form.i.GetSections().Count);
@@ -55,6 +55,20 @@ namespace PelsaLor.Tests
             Assert.Equal("kforge.exe", form.i.GetValue("2", "DetectExe"));
             Assert.Equal("Kingdom Forge", form.i.GetValue("2", "LongName"));
             Assert.Equal("2 - Kingdom Forge", form.EntriesComboBox.Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void FinishOnAPartOfAnotherNameAddsANewEntry()
+        {
+            Form1 form = Helper.Open(Helper.CopyStub());
+            autosetup setup = OpenAutoSetup(form);
+            Helper.Get<TextBox>(setup, "gamename").Text = "Ion"; // within "Version - "
+            Helper.Get<TextBox>(setup, "exebox").Text = "/games/ion.exe";
+            Helper.Click(setup, "finish");
+            Assert.Equal(new[] { "Version" }, form.i.GetKeys("Version").ToArray());
+            Assert.Equal("Ion", form.i.GetValue("4", "LongName"));
+            Assert.Equal("4 - Ion", form.EntriesComboBox.Text);
             form.Close();
         }
 
