@@ -2047,7 +2047,7 @@ namespace PelsaLor
                         if (count != Process.GetProcesses().Length)
                         {
                             count = Process.GetProcesses().Length;
-                            foreach (Process p in Process.GetProcesses())
+                            foreach (Process p in Process.GetProcessesByName("xfencoder")) //skips processes that end meanwhile, whose name Mono can no longer read
                             {
                                 if (p.ProcessName.Equals("xfencoder", StringComparison.OrdinalIgnoreCase))
                                 {
