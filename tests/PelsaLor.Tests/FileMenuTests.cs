@@ -35,7 +35,7 @@ namespace PelsaLor.Tests
             Assert.Equal(loaded, form.iniloc);
             object[] entries = { "Version - ", "8 - Loaded Game" };
             Assert.Equal(entries, new System.Collections.ArrayList(form.EntriesComboBox.Items).ToArray());
-            Assert.Equal(entries, new System.Collections.ArrayList(Helper.Get<System.Windows.Forms.ComboBox>(form, "gamedetectiongamescombobox").Items).ToArray());
+            Assert.Equal(entries, new System.Collections.ArrayList(form.gamedetectiongamescombobox.Items).ToArray());
             form.EntriesComboBox.SelectedIndex = 1;
             form.keyvalue.Text = "Loaded Game Deluxe";
             Helper.Click(form, "Savekey");

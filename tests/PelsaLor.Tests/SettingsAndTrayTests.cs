@@ -104,9 +104,16 @@ namespace PelsaLor.Tests
             Assert.True(Helper.Get<NotifyIcon>(form, "notifyicon1").Visible);
         }
 
+        /// <summary>
+        /// Waits until the window manager has shown the window again.
+        /// </summary>
         private static void AssertRestored(Form1 form)
         {
-            Application.DoEvents();
+            for (int n = 0; n < 40 && form.WindowState != FormWindowState.Normal; n++)
+            {
+                System.Threading.Thread.Sleep(50);
+                Application.DoEvents();
+            }
             Assert.True(form.Visible);
             Assert.Equal(FormWindowState.Normal, form.WindowState);
             Assert.False(Helper.Get<NotifyIcon>(form, "notifyicon1").Visible);
