@@ -197,6 +197,7 @@ namespace PelsaLor
                             break;
                         }
                     }
+                    if (maskcatagories.Count < realcatagories.Count) { maskcatagories.Add(s + " - "); } //no LongName key: listed as getAllCatagories lists it
                 }
                 // The progress bar is updated once every 101 entries to keep the redraw cost down.
                 // z is never incremented, so the value written stays 0.
@@ -213,9 +214,8 @@ namespace PelsaLor
                 }
             }
             // maskcatagories and realcatagories are kept index-aligned with EntriesComboBox, and
-            // handlers use SelectedIndex into realcatagories. Only sections that have a LONGNAME
-            // key are added to the mask list, so an edited section without one breaks that
-            // alignment.
+            // handlers use SelectedIndex into realcatagories. An edited section without a LONGNAME
+            // key is added to the mask list with an empty name, so the alignment holds.
             foreach (String s in maskcatagories) //add all the categories to the beginning of the list (first loop through)
             {
                 EntriesComboBox.Items.Add(s);
@@ -396,9 +396,11 @@ namespace PelsaLor
                     i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex].ToString(), "Forever Alone", "I wish there were more Keys to talk to...");
                     int curindex = EntriesComboBox.SelectedIndex;
                     // Selecting another entry and back forces SelectedIndexChanged, which reloads
-                    // temp_keys from the ini so the placeholder key appears.
+                    // temp_keys from the ini so the placeholder key appears. The first entry is
+                    // already at index 0, so it is reloaded directly.
                     EntriesComboBox.SelectedIndex = 0;
                     EntriesComboBox.SelectedIndex = curindex;
+                    if (curindex == 0) { EntriesComboBox_SelectedIndexChanged(EntriesComboBox, EventArgs.Empty); }
                 }
                 //refresh the list...
                 EntryText.Clear();
@@ -758,7 +760,7 @@ namespace PelsaLor
             filebrowser1.Title = "Find the old ini.";
             filebrowser1.Filter = "Belmevio ini Backup(*.bak)|*.bak|XGC ini Backup (*.backup)|*.backup|ini files(*.ini)|*.ini|All files (*.*)|*.*";
             filebrowser1.RestoreDirectory = true;
-            String deskloc = ((Environment.SpecialFolder.DesktopDirectory)).ToString();
+            String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             filebrowser1.InitialDirectory = deskloc;
             filebrowser1.CheckFileExists = true;
             DialogResult result1 = filebrowser1.ShowDialog();
@@ -827,7 +829,7 @@ namespace PelsaLor
                 gamename = gamename.Replace(c, ' ');
             }
             deskloc.FileName = gamename + ".xge";
-            String initdir = ((Environment.SpecialFolder.DesktopDirectory)).ToString();
+            String initdir = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             deskloc.InitialDirectory = initdir;
 
             DialogResult result = deskloc.ShowDialog();
@@ -862,7 +864,7 @@ namespace PelsaLor
             filebrowser.Title = "What file would you like to import?";
             filebrowser.RestoreDirectory = true;
             filebrowser.Filter = "Belmevio Game Entry(.xge)|*.xge";
-            String deskloc = ((Environment.SpecialFolder.DesktopDirectory)).ToString();
+            String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             filebrowser.InitialDirectory = deskloc;
             DialogResult result = filebrowser.ShowDialog();
             if (result == DialogResult.OK)
@@ -1642,14 +1644,16 @@ namespace PelsaLor
                                                     showBalloon(1000, "Game Detected", "Game = " + i.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
 
                                                 }
-                                                // Once set, currentgame blocks further rescans until
-                                                // HasExited is seen.
+                                                // Once set, currentgame ends this scan and blocks
+                                                // further rescans until HasExited is seen.
                                                 currentgame = game;
                                                 break;
                                             }
                                         }
                                     }
+                                    if (currentgame != null) { break; } //a later match must not overwrite the game found
                                 }
+                                if (currentgame != null) { break; }
 
 
                             }
@@ -2078,8 +2082,7 @@ namespace PelsaLor
                                             break;
                                     }
                                     // Affinity is changed only on machines reporting more than one
-                                    // core. A core count other than 2, 4, 6 or 8 leaves the mask
-                                    // at zero.
+                                    // core.
                                     if (((System.IntPtr)cpu).ToInt32() > 1) //set affinity so the encoder can only run on sseperate core from the game...
                                     {
                                         IntPtr levels = (IntPtr)(0);
@@ -2101,6 +2104,9 @@ namespace PelsaLor
                                             case 8:
                                                 levels = (IntPtr)8;
                                                 break;
+                                            default: //other counts: the fourth core, or the third of 3 cores; a zero mask is refused
+                                                levels = (IntPtr)(((System.IntPtr)cpu).ToInt32() > 4 ? 8 : 4);
+                                                break;
                                         }
                                         p.ProcessorAffinity = levels;
                                     }
@@ -2108,7 +2114,7 @@ namespace PelsaLor
                             }
                         }
                         Thread.Sleep(5000);
-                    } while (optimizexfencodercheckbox.Checked && this.IsDisposed == false);
+                    } while (optimizexfencodercheckbox.Checked && this.IsDisposed == false && XfencoderOptimizer == Thread.CurrentThread); //a restart's new thread takes over
                 });
                 XfencoderOptimizer.Start();
             }
@@ -2177,7 +2183,7 @@ namespace PelsaLor
             if (optimizexfencodercheckbox.Checked == true)
             {
                 // Unchecking and rechecking starts a new optimizer thread, so the new boost level
-                // is applied on its next pass.
+                // is applied on its next pass. The old thread ends after its current pass.
                 optimizexfencodercheckbox.Checked = false;
                 optimizexfencodercheckbox.Checked = true;
             }
@@ -2267,7 +2273,7 @@ namespace PelsaLor
 
         private void button3_Click(object sender, EventArgs e)
         {
-            FtpClient f = new FtpClient("files.example", "XGC", "<ftp-password>");
+            FtpClient f = new FtpClient("files.example", "XGC", Properties.Settings.Default.ftppassword);
             Console.WriteLine(f.GetFileList()[0]);
         }
         /// <summary>

@@ -117,5 +117,17 @@ namespace PelsaLor.Properties {
                 this["alwaysminimizetotray"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ftppassword {
+            get {
+                return ((string)(this["ftppassword"]));
+            }
+            set {
+                this["ftppassword"] = value;
+            }
+        }
     }
 }

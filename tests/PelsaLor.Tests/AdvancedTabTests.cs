@@ -21,6 +21,10 @@ namespace PelsaLor.Tests
             Assert.Equal(new[] { "Forever Alone" }, form.i.GetKeys("-1").ToArray());
             Assert.Equal("Forever Alone", form.keypicker.Text);
             Assert.True(form.CommitChanges.Enabled);
+            form.EntriesComboBox.SelectedIndex = 0; // Version -: the first entry, one key
+            Helper.Answer("Yes", "OK");
+            Helper.Click(form, "Deletekey");
+            Assert.Equal("Forever Alone", form.keypicker.Text);
             form.Close();
         }
 

@@ -20,6 +20,15 @@ namespace PelsaLor.Tests
         }
 
         [Fact]
+        public void CancellingTheIniDialogAtStartEndsTheProgram()
+        {
+            Helper.PointSettingsAt(Path.Combine(Path.GetTempPath(), "missing", "Belmevio_games.ini"));
+            Helper.Answer("OK", "Cancel");
+            Form1 form = new Form1();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
         public void FocusingTheEntryListFillsItAndShowsTheFirstEntrysKeys()
         {
             Form1 form = Helper.Open(Helper.CopyStub());
