@@ -90,16 +90,24 @@ namespace PelsaLor.Tests
         }
 
         /// <summary>
+        /// Lets the window manager answer, for two seconds at the most, until done says it has.
+        /// </summary>
+        private static void WaitUntil(System.Func<bool> done)
+        {
+            for (int n = 0; n < 40 && !done(); n++)
+            {
+                System.Threading.Thread.Sleep(50);
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
         /// Minimizes the window as the window manager does, and waits until it has gone to the tray.
         /// </summary>
         private static void Minimize(Form1 form)
         {
             form.WindowState = FormWindowState.Minimized;
-            for (int n = 0; n < 40 && form.Visible; n++)
-            {
-                System.Threading.Thread.Sleep(50);
-                Application.DoEvents();
-            }
+            WaitUntil(() => !form.Visible);
             Assert.False(form.Visible);
             Assert.True(Helper.Get<NotifyIcon>(form, "notifyicon1").Visible);
         }
@@ -109,11 +117,7 @@ namespace PelsaLor.Tests
         /// </summary>
         private static void AssertRestored(Form1 form)
         {
-            for (int n = 0; n < 40 && form.WindowState != FormWindowState.Normal; n++)
-            {
-                System.Threading.Thread.Sleep(50);
-                Application.DoEvents();
-            }
+            WaitUntil(() => form.WindowState == FormWindowState.Normal);
             Assert.True(form.Visible);
             Assert.Equal(FormWindowState.Normal, form.WindowState);
             Assert.False(Helper.Get<NotifyIcon>(form, "notifyicon1").Visible);
