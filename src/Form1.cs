@@ -45,8 +45,7 @@ namespace PelsaLor
                 filebrowser.Title = "Find Belmevio_games.ini";
                 filebrowser.Filter = "INI (*.ini)|*.ini";
                 filebrowser.RestoreDirectory = true;
-                String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-                filebrowser.InitialDirectory = deskloc;
+                filebrowser.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 filebrowser.CheckFileExists = true;
                 DialogResult result = filebrowser.ShowDialog();
                 if (result == DialogResult.OK)
@@ -203,8 +202,8 @@ namespace PelsaLor
                 // z is never incremented, so the value written stays 0.
                 if (j >= 100)
                 {
-                    double p = (double)categories.Count();
-                    perc = (int)(((double)(z) / p) * 100);
+                    double p = categories.Count();
+                    perc = (int)((z / p) * 100);
                     toolStripProgressBar1.Value = perc; //update the toolstrip's progress bar with a percentage..
                     j = 0;
                 }
@@ -270,8 +269,8 @@ namespace PelsaLor
                 // the running count.
                 if (j >= 50)
                 {
-                    double p = (double)categories.Count();
-                    perc = (int)(((double)(num) / p) * 100);
+                    double p = categories.Count();
+                    perc = (int)((num / p) * 100);
                     toolStripProgressBar1.Value = perc; //update the toolstrip's progress bar with a percentage..
                     j = 0;
                 }
@@ -360,7 +359,7 @@ namespace PelsaLor
             // This updates both the cached copy and the loaded ini. Nothing reaches disk until
             // Commit Changes.
             temp_keys[keypicker.SelectedIndex].value = keyvalue.Text;//update value in this instance...
-            i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex].ToString(), temp_keys[keypicker.SelectedIndex].keyname, keyvalue.Text);//update value in actual ini db
+            i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], temp_keys[keypicker.SelectedIndex].keyname, keyvalue.Text);//update value in actual ini db
             CommitChanges.Enabled = true;
             //refresh the list
             EntryText.Clear();
@@ -375,7 +374,7 @@ namespace PelsaLor
             if (MessageBox.Show("Are you sure you want to delete the key: \"" + temp_keys[keypicker.SelectedIndex].keyname + "\"?", "Delete key \"" + temp_keys[keypicker.SelectedIndex].keyname + "\"", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // A null value removes the key from the loaded ini.
-                i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex].ToString(), temp_keys[keypicker.SelectedIndex].keyname, null); //delete key out of ini...
+                i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], temp_keys[keypicker.SelectedIndex].keyname, null); //delete key out of ini...
                 CommitChanges.Enabled = true;
                 temp_keys.RemoveAt(keypicker.SelectedIndex);//remove key from list...
                 keypicker.Enabled = false;
@@ -393,7 +392,7 @@ namespace PelsaLor
                     // An entry must keep at least one key, because edited detection reads key [0].
                     // A placeholder key is written instead.
                     MessageBox.Show("Looks like you deleted the last key in this entry.\r\nAn entry must have at least one key, so i'll just shove a blank key in there for you.\r\nIf you wanted to delete this entry, just use the \"Delete Entry\" button.", "Can't let you do that Starfox.");
-                    i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex].ToString(), "Forever Alone", "I wish there were more Keys to talk to...");
+                    i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], "Forever Alone", "I wish there were more Keys to talk to...");
                     int curindex = EntriesComboBox.SelectedIndex;
                     // Selecting another entry and back forces SelectedIndexChanged, which reloads
                     // temp_keys from the ini so the placeholder key appears. The first entry is
@@ -541,8 +540,7 @@ namespace PelsaLor
             deskloc.OverwritePrompt = true;
             String currdt = String.Format("{0:yyyy-MM-dd_hh_mm_ss}", DateTime.Now);
             deskloc.FileName = "belmevio_games backup - " + currdt;
-            String initdir = iniloc;
-            deskloc.InitialDirectory = initdir;
+            deskloc.InitialDirectory = iniloc;
             DialogResult result = deskloc.ShowDialog();
             if (result == DialogResult.OK)
             {
@@ -558,8 +556,7 @@ namespace PelsaLor
             filebrowser.Title = "Find Belmevio_games.ini";
             filebrowser.Filter = "Belmevio_games.ini (belmevio_games.ini)|belmevio_games.ini";
             filebrowser.RestoreDirectory = true;
-            String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            filebrowser.InitialDirectory = deskloc;
+            filebrowser.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             filebrowser.CheckFileExists = true;
             DialogResult result = filebrowser.ShowDialog();
             if (result == DialogResult.OK)
@@ -578,8 +575,7 @@ namespace PelsaLor
             filebrowser.Title = "Find Backup file";
             filebrowser.Filter = "backup (.backup)|*.backup";
             filebrowser.RestoreDirectory = true;
-            String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
-            filebrowser.InitialDirectory = deskloc;
+            filebrowser.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             filebrowser.CheckFileExists = true;
             DialogResult result = filebrowser.ShowDialog();
             if (result == DialogResult.OK)
@@ -610,8 +606,7 @@ namespace PelsaLor
             deskloc.OverwritePrompt = true;
             String currdt = String.Format("{0:yyyy-MM-dd_hh_mm_ss}", DateTime.Now);
             deskloc.FileName = "belmevio_games - " + currdt + ".ini";
-            String initdir = iniloc;
-            deskloc.InitialDirectory = initdir;
+            deskloc.InitialDirectory = iniloc;
             DialogResult result = deskloc.ShowDialog();
             if (result == DialogResult.OK)
             {
@@ -760,8 +755,7 @@ namespace PelsaLor
             filebrowser1.Title = "Find the old ini.";
             filebrowser1.Filter = "Belmevio ini Backup(*.bak)|*.bak|XGC ini Backup (*.backup)|*.backup|ini files(*.ini)|*.ini|All files (*.*)|*.*";
             filebrowser1.RestoreDirectory = true;
-            String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            filebrowser1.InitialDirectory = deskloc;
+            filebrowser1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             filebrowser1.CheckFileExists = true;
             DialogResult result1 = filebrowser1.ShowDialog();
 
@@ -800,8 +794,7 @@ namespace PelsaLor
         }
         private void CheckKeys(Object sender, KeyPressEventArgs e)
         {
-            // Character 13 is Enter.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (maskcatagories.Count <= 0)
                 {
@@ -829,8 +822,7 @@ namespace PelsaLor
                 gamename = gamename.Replace(c, ' ');
             }
             deskloc.FileName = gamename + ".xge";
-            String initdir = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            deskloc.InitialDirectory = initdir;
+            deskloc.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 
             DialogResult result = deskloc.ShowDialog();
             if (result == DialogResult.OK)
@@ -864,8 +856,7 @@ namespace PelsaLor
             filebrowser.Title = "What file would you like to import?";
             filebrowser.RestoreDirectory = true;
             filebrowser.Filter = "Belmevio Game Entry(.xge)|*.xge";
-            String deskloc = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            filebrowser.InitialDirectory = deskloc;
+            filebrowser.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
             DialogResult result = filebrowser.ShowDialog();
             if (result == DialogResult.OK)
             {
@@ -919,8 +910,7 @@ namespace PelsaLor
 
         private void addxgc_Click(object sender, EventArgs e)
         {
-            // Tab 1 is "Advanced", which holds the import controls.
-            tabControl1.SelectedTab = tabControl1.TabPages[1];
+            tabControl1.SelectedTab = advanced; //holds the import controls
             tabControl1.SelectedTab.Refresh();
             getAllCatagories();
             importentry.PerformClick();
@@ -1372,7 +1362,7 @@ namespace PelsaLor
         private void cchktxtbx1(Object sender, KeyPressEventArgs e)
         {
 
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (maskcatagories.Count <= 0)
                 {
@@ -1543,7 +1533,7 @@ namespace PelsaLor
                                             String final = splitboyz[gome.Split('\\').Length - 1];
                                             // ProcessName carries no extension, so ".exe" is added
                                             // before the case-insensitive compare.
-                                            if ((game.ProcessName.ToString() + ".exe").Equals(final, StringComparison.OrdinalIgnoreCase))
+                                            if ((game.ProcessName + ".exe").Equals(final, StringComparison.OrdinalIgnoreCase))
                                             {
                                                 String temp3 = "";
                                                 // Status text priority: the window title when title
@@ -1806,22 +1796,18 @@ namespace PelsaLor
 
         private void allowenhancements_CheckedChanged(object sender, EventArgs e)
         {
-            // b1 is always true, so the else branch runs exactly when the box is checked.
-            bool b1 = true;
-            bool b2 = allowenhancements.Checked;
-            if(!b2)
+            if(!allowenhancements.Checked)
             {
                 setstatusbutton.Enabled = true;
                 statustextbox.Enabled = true;
                 statustextbox.Clear();
             }
-            else if (b2 == b1)
+            else
             {
                 setstatusbutton.Enabled = false;
                 statustextbox.Enabled = false;
                 statustextbox.Text = "Select the enhancements to apply to your game status...";
-                // Tab 2 is the status tab, where the enhancement is chosen.
-                tabControl1.SelectTab(2);
+                tabControl1.SelectTab(xfirestatustab); //where the enhancement is chosen
             }
         }
 
@@ -1933,7 +1919,7 @@ namespace PelsaLor
 
         private void gamedetectionstatustextbox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) // enter key..
+            if (e.KeyChar == (char)Keys.Enter) // enter key..
             {
                 savecustomstatus.PerformClick();
                 if (enabledetection.Checked)
@@ -2041,7 +2027,7 @@ namespace PelsaLor
             {
                 XfencoderOptimizer = new Thread(delegate()
                 {
-                    IntPtr cpu = (IntPtr)(Gvars.cputhreads);
+                    int cpu = Gvars.cputhreads;
                     int count = 0;
                     do
                     {
@@ -2058,8 +2044,7 @@ namespace PelsaLor
                                     // The slider is read on every match, so the priority set here
                                     // follows the slider. Mapping: 1 Idle, 2 BelowNormal, 3
                                     // Normal, 4 AboveNormal, 5 High, 6 RealTime.
-                                    int selection = optimizepriority.Value;
-                                    switch (selection)
+                                    switch (optimizepriority.Value)
                                     {
                                         case 1: //throttling...
                                             p.PriorityClass = ProcessPriorityClass.Idle;
@@ -2083,10 +2068,10 @@ namespace PelsaLor
                                     }
                                     // Affinity is changed only on machines reporting more than one
                                     // core.
-                                    if (((System.IntPtr)cpu).ToInt32() > 1) //set affinity so the encoder can only run on sseperate core from the game...
+                                    if (cpu > 1) //set affinity so the encoder can only run on sseperate core from the game...
                                     {
-                                        IntPtr levels = (IntPtr)(0);
-                                        switch (((System.IntPtr)cpu).ToInt32())
+                                        IntPtr levels = IntPtr.Zero;
+                                        switch (cpu)
                                         {
                                             // These are bit masks, one bit per core. With 2 cores,
                                             // mask 2 pins the encoder to the second core. With 4,
@@ -2105,7 +2090,7 @@ namespace PelsaLor
                                                 levels = (IntPtr)8;
                                                 break;
                                             default: //other counts: the fourth core, or the third of 3 cores; a zero mask is refused
-                                                levels = (IntPtr)(((System.IntPtr)cpu).ToInt32() > 4 ? 8 : 4);
+                                                levels = (IntPtr)(cpu > 4 ? 8 : 4);
                                                 break;
                                         }
                                         p.ProcessorAffinity = levels;
@@ -2284,9 +2269,7 @@ namespace PelsaLor
         {
             byte[] toEncodeAsBytes
                   = System.Text.Encoding.ASCII.GetBytes(toEncode);
-            string returnValue
-                  = System.Convert.ToBase64String(toEncodeAsBytes);
-            return returnValue;
+            return System.Convert.ToBase64String(toEncodeAsBytes);
         }
         /// <summary>
         /// FromBase64String throws FormatException on input that is not valid Base64.
@@ -2295,9 +2278,7 @@ namespace PelsaLor
         {
             byte[] encodedDataAsBytes
                 = System.Convert.FromBase64String(encodedData);
-            string returnValue =
-               System.Text.Encoding.ASCII.GetString(encodedDataAsBytes);
-            return returnValue;
+            return System.Text.Encoding.ASCII.GetString(encodedDataAsBytes);
         }
 
         private void button1_Click_6(object sender, EventArgs e)
