@@ -67,7 +67,7 @@ namespace PelsaLor
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.basic = new System.Windows.Forms.TabPage();
             this.addxge = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.autosetupbutton = new System.Windows.Forms.Button();
             this.label5 = new System.Windows.Forms.Label();
             this.advanced = new System.Windows.Forms.TabPage();
             this.importentry = new System.Windows.Forms.Button();
@@ -541,7 +541,7 @@ namespace PelsaLor
             this.addkey.TabIndex = 18;
             this.addkey.Text = "Add Custom Key";
             this.addkey.UseVisualStyleBackColor = false;
-            this.addkey.Click += new System.EventHandler(this.button1_Click_1);
+            this.addkey.Click += new System.EventHandler(this.addkey_Click);
             // 
             // tabControl1
             // 
@@ -560,7 +560,7 @@ namespace PelsaLor
             // 
             this.basic.BackColor = System.Drawing.Color.White;
             this.basic.Controls.Add(this.addxge);
-            this.basic.Controls.Add(this.button2);
+            this.basic.Controls.Add(this.autosetupbutton);
             this.basic.Controls.Add(this.label5);
             this.basic.Location = new System.Drawing.Point(4, 22);
             this.basic.Name = "basic";
@@ -580,16 +580,16 @@ namespace PelsaLor
             this.addxge.UseVisualStyleBackColor = true;
             this.addxge.Click += new System.EventHandler(this.addxgc_Click);
             // 
-            // button2
+            // autosetupbutton
             // 
-            this.button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button2.Location = new System.Drawing.Point(159, 209);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(190, 74);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "Auto Setup\r\n(Add or Edit Games)";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.autosetupbutton.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.autosetupbutton.Location = new System.Drawing.Point(159, 209);
+            this.autosetupbutton.Name = "autosetupbutton";
+            this.autosetupbutton.Size = new System.Drawing.Size(190, 74);
+            this.autosetupbutton.TabIndex = 1;
+            this.autosetupbutton.Text = "Auto Setup\r\n(Add or Edit Games)";
+            this.autosetupbutton.UseVisualStyleBackColor = true;
+            this.autosetupbutton.Click += new System.EventHandler(this.autosetupbutton_Click);
             // 
             // label5
             // 
@@ -942,7 +942,7 @@ namespace PelsaLor
             this.updatefrequencyslider.Size = new System.Drawing.Size(200, 45);
             this.updatefrequencyslider.TabIndex = 13;
             this.updatefrequencyslider.Value = 4;
-            this.updatefrequencyslider.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.updatefrequencyslider.Scroll += new System.EventHandler(this.updatefrequencyslider_Scroll);
             // 
             // cpuusagelabel
             // 
@@ -1060,7 +1060,7 @@ namespace PelsaLor
             this.setstatusbutton.TabIndex = 0;
             this.setstatusbutton.Text = "Set Status";
             this.setstatusbutton.UseVisualStyleBackColor = false;
-            this.setstatusbutton.Click += new System.EventHandler(this.testbutton_Click);
+            this.setstatusbutton.Click += new System.EventHandler(this.setstatusbutton_Click);
             // 
             // xfiregamedetectiontab
             // 
@@ -1201,7 +1201,7 @@ namespace PelsaLor
             this.savecustomstatus.TabIndex = 24;
             this.savecustomstatus.Text = "Save";
             this.savecustomstatus.UseVisualStyleBackColor = true;
-            this.savecustomstatus.Click += new System.EventHandler(this.button1_Click_4);
+            this.savecustomstatus.Click += new System.EventHandler(this.savecustomstatus_Click);
             // 
             // gamedetectionsearch
             // 
@@ -1224,8 +1224,8 @@ namespace PelsaLor
             this.customstatussearchbox.TabIndex = 22;
             this.customstatussearchbox.Text = "Search for a game...";
             this.customstatussearchbox.WordWrap = false;
-            this.customstatussearchbox.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
-            this.customstatussearchbox.Enter += new System.EventHandler(this.textBox1_Enter);
+            this.customstatussearchbox.TextChanged += new System.EventHandler(this.customstatussearchbox_TextChanged);
+            this.customstatussearchbox.Enter += new System.EventHandler(this.customstatussearchbox_Enter);
             // 
             // characterlimitlabel
             // 
@@ -1243,7 +1243,7 @@ namespace PelsaLor
             this.gamedetectionstatustextbox.Name = "gamedetectionstatustextbox";
             this.gamedetectionstatustextbox.Size = new System.Drawing.Size(386, 20);
             this.gamedetectionstatustextbox.TabIndex = 5;
-            this.gamedetectionstatustextbox.TextChanged += new System.EventHandler(this.gamedetectionstatuscombobox_TextChanged);
+            this.gamedetectionstatustextbox.TextChanged += new System.EventHandler(this.gamedetectionstatustextbox_TextChanged);
             this.gamedetectionstatustextbox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.gamedetectionstatustextbox_KeyPress);
             this.gamedetectionstatustextbox.Leave += new System.EventHandler(this.gamedetectionstatustextbox_Leave);
             // 
@@ -1386,7 +1386,7 @@ namespace PelsaLor
             this.optimizexfencodercheckbox.TabIndex = 1;
             this.optimizexfencodercheckbox.Text = "Enable Xfencoder Optimizer ";
             this.optimizexfencodercheckbox.UseVisualStyleBackColor = true;
-            this.optimizexfencodercheckbox.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.optimizexfencodercheckbox.CheckedChanged += new System.EventHandler(this.optimizexfencodercheckbox_CheckedChanged);
             // 
             // optimizerpanel
             // 
@@ -1612,7 +1612,7 @@ namespace PelsaLor
             this.Video_URL.Name = "Video_URL";
             this.Video_URL.Size = new System.Drawing.Size(153, 225);
             this.Video_URL.TabIndex = 0;
-            this.Video_URL.SelectedIndexChanged += new System.EventHandler(this.listBox1_SelectedIndexChanged);
+            this.Video_URL.SelectedIndexChanged += new System.EventHandler(this.Video_URL_SelectedIndexChanged);
             // 
             // Video_Name
             // 
@@ -1751,7 +1751,7 @@ namespace PelsaLor
         public System.Windows.Forms.TextBox keyvalue;
         public System.Windows.Forms.ToolStripStatusLabel StatusLabel;
         public System.Windows.Forms.TextBox EntryText;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button autosetupbutton;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.ToolStripMenuItem restoreFromBackupToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem checkForUpdatesToolStripMenuItem;

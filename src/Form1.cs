@@ -300,7 +300,7 @@ namespace PelsaLor
             importentry.Enabled = true;
             ignore.Enabled = true;
         }
-        private void button1_Click(object sender, EventArgs e) //Get all
+        private void getall_Click(object sender, EventArgs e) //Get all
         {
             StatusLabel.Text = "Fetching entries...";
             //clear the lists....
@@ -411,7 +411,7 @@ namespace PelsaLor
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void addkey_Click(object sender, EventArgs e)
         {
             AddKey twin = new AddKey(this);
             twin.Show();
@@ -508,7 +508,7 @@ namespace PelsaLor
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void autosetupbutton_Click(object sender, EventArgs e)
         {
             autosetup asetup = new autosetup(this);
             asetup.Show();
@@ -675,7 +675,7 @@ namespace PelsaLor
             twin.Show();
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void getedited_Click(object sender, EventArgs e)
         {
             StatusLabel.Text = "Fetching entries...";
             //clear the lists....
@@ -1044,7 +1044,7 @@ namespace PelsaLor
                     return;
             }
         }
-        private void testbutton_Click(object sender, EventArgs e) 
+        private void setstatusbutton_Click(object sender, EventArgs e) 
         {
             statuschanger();
         }
@@ -1077,7 +1077,7 @@ namespace PelsaLor
             calccpuusage();
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void updatefrequencyslider_Scroll(object sender, EventArgs e)
         {
             // The slider has no Maximum set, so it runs 0 to 10 and each step is half a second.
             // For example, the default value 4 gives 4 / 2 * 1000 = 2000 ms, and 10 gives 5000 ms.
@@ -1320,7 +1320,7 @@ namespace PelsaLor
             calccpuusage();
         }
 
-        private void gamedetectionstatuscombobox_TextChanged(object sender, EventArgs e)
+        private void gamedetectionstatustextbox_TextChanged(object sender, EventArgs e)
         {
             characterlimitlabel.Text = "Characters : (" + gamedetectionstatustextbox.Text.Length + "/100)";
         }
@@ -1352,7 +1352,7 @@ namespace PelsaLor
             }
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void customstatussearchbox_TextChanged(object sender, EventArgs e)
         {
             // As with searchbox, a handler is added on each text change, so Enter runs the search
             // once per earlier edit.
@@ -1386,7 +1386,7 @@ namespace PelsaLor
             }
         }
 
-        private void textBox1_Enter(object sender, EventArgs e)
+        private void customstatussearchbox_Enter(object sender, EventArgs e)
         {
             customstatussearchbox.Clear();
         }
@@ -1718,7 +1718,7 @@ namespace PelsaLor
             }
         }
 
-        private void button1_Click_4(object sender, EventArgs e)
+        private void savecustomstatus_Click(object sender, EventArgs e)
         {
             StatusLabel.Text = "Saving Belmevio_games.ini...";
             // An empty box removes the CustomStatusString key, so detection falls back to
@@ -2006,7 +2006,7 @@ namespace PelsaLor
             Process.Start("http://www.belmevio.com/forums/182619/topic/2463024/");
         }
 
-        private void button1_Click_5(object sender, EventArgs e)
+        private void belmeviohelp_Click(object sender, EventArgs e)
         {
             Process p = new Process();
             foreach (Process t in Process.GetProcesses())
@@ -2021,7 +2021,7 @@ namespace PelsaLor
             Console.WriteLine(p.StandardOutput.ReadToEnd());
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void optimizexfencodercheckbox_CheckedChanged(object sender, EventArgs e)
         {
             if (optimizexfencodercheckbox.Checked)
             {
@@ -2256,7 +2256,7 @@ namespace PelsaLor
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void ftplist_Click(object sender, EventArgs e)
         {
             FtpClient f = new FtpClient("files.example", "XGC", Properties.Settings.Default.ftppassword);
             Console.WriteLine(f.GetFileList()[0]);
@@ -2285,7 +2285,7 @@ namespace PelsaLor
         {
         }
 
-        private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void Video_URL_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
 

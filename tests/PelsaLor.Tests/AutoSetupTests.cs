@@ -9,7 +9,7 @@ namespace PelsaLor.Tests
         private static autosetup OpenAutoSetup(Form1 form)
         {
             form.tabControl1.SelectedIndex = 0;
-            Helper.Click(form, "button2");
+            Helper.Click(form, "autosetupbutton");
             return Helper.Find<autosetup>();
         }
 
