@@ -21,7 +21,7 @@ namespace PelsaLor
                 return;
             }
             // The key goes into the loaded ini only. Nothing reaches disk until Commit Changes.
-            form.i.WriteValue(form.realcatagories[form.EntriesComboBox.SelectedIndex], keynamebox.Text, keyvaluebox.Text);
+            form.ini.WriteValue(form.realcatagories[form.EntriesComboBox.SelectedIndex], keynamebox.Text, keyvaluebox.Text);
             form.temp_keys.Add(new IniKey(keynamebox.Text, keyvaluebox.Text));
             form.keypicker.Items.Add(keynamebox.Text);
             form.keypicker.SelectedIndex = form.keypicker.Items.Count - 1;

@@ -12,7 +12,7 @@ namespace PelsaLor
 {
     public partial class Form1 : Form
     {
-        public IniWrapper i;// the file I/O util
+        public IniWrapper ini;// the file I/O util
         public string iniloc;
         public List<string> categories; // full categories list
         public List<string> realcatagories;//list of edited categories
@@ -64,20 +64,20 @@ namespace PelsaLor
             }
             Gvars.inifile = new IniFile(iniloc);
             Gvars.inifile.Load();
-            i = new IniWrapper(Gvars.inifile); //initalzie file i/o obj
+            ini = new IniWrapper(Gvars.inifile); //initalzie file i/o obj
             InitializeComponent();
-            categories = i.GetSections();
+            categories = ini.GetSections();
             // On first run the current ini version is recorded, so the comparison below starts out
             // equal.
             if (Properties.Settings.Default.Firstrun)
             {
                 Properties.Settings.Default.Firstrun = false;
-                Properties.Settings.Default.iniversion = Int32.Parse(i.GetValue("Version", "Version")); //get ini db version
+                Properties.Settings.Default.iniversion = Int32.Parse(ini.GetValue("Version", "Version")); //get ini db version
                 Properties.Settings.Default.Save();
             }
             // A version key that differs from the stored one means the messenger replaced the ini,
             // and the user's edits in it are gone.
-            if (Int32.Parse(i.GetValue("Version", "Version")) != Properties.Settings.Default.iniversion)
+            if (Int32.Parse(ini.GetValue("Version", "Version")) != Properties.Settings.Default.iniversion)
             {
                 if (MessageBox.Show("It looks like Belmevio_Games.ini has been updated.Any previous edits you may have made will have been overwritten."
                     + "\r\n" 
@@ -95,7 +95,7 @@ namespace PelsaLor
                     MessageBox.Show("You have chosen not to merge the inis. If at any point you change your mind, you can simply go to: File->Merge Ini");
                 // Declining the merge stores the new version, so the prompt is not shown again for
                 // this ini.
-                Properties.Settings.Default.iniversion = Int32.Parse(i.GetValue("Version", "Version"));//updpate version to current version if user chooses not to merge.
+                Properties.Settings.Default.iniversion = Int32.Parse(ini.GetValue("Version", "Version"));//updpate version to current version if user chooses not to merge.
                 Properties.Settings.Default.Save();
 				}
             }
@@ -176,7 +176,7 @@ namespace PelsaLor
         }
         public void getEditedCatagories()
         {
-            categories = i.GetSections();
+            categories = ini.GetSections();
             int z = 0;
             int j = 0;
             int perc = 0;
@@ -185,14 +185,14 @@ namespace PelsaLor
                 // Edited entries are recognised by their first key being "EDITED". This is why
                 // every entry must keep at least one key, and why Deletekey refills an emptied
                 // entry.
-                if ((i.GetKeys(s))[0].Equals("EDITED", StringComparison.CurrentCultureIgnoreCase)) //if one has the key "edited" (XGC makes sure to write this as the top key whenever an edit is made...this can also be implicitly used by users, this allows the user to define their own entrys...)
+                if ((ini.GetKeys(s))[0].Equals("EDITED", StringComparison.CurrentCultureIgnoreCase)) //if one has the key "edited" (XGC makes sure to write this as the top key whenever an edit is made...this can also be implicitly used by users, this allows the user to define their own entrys...)
                 {
                     realcatagories.Add(s);
-                    foreach (String k in i.GetKeys(s))
+                    foreach (String k in ini.GetKeys(s))
                     {
                         if (k.ToUpper().Equals("LONGNAME"))
                         {
-                            maskcatagories.Add(s + " - " + i.GetValue(s, k));
+                            maskcatagories.Add(s + " - " + ini.GetValue(s, k));
                             break;
                         }
                     }
@@ -248,7 +248,7 @@ namespace PelsaLor
             AddEntry.Enabled = false;
             //disable the rest of the controls until we are done here..
 
-            categories = i.GetSections();
+            categories = ini.GetSections();
             StatusLabel.Text = "Fetching entries...";
             Int32 num = 0;
             Int32 j = 0;
@@ -259,11 +259,11 @@ namespace PelsaLor
                 num++;
                 // Display text is "section - LongName". Handlers recover the section id by
                 // splitting on the first '-', so this format must stay in step with them.
-                maskcatagories.Add(s + " - "+ i.GetValue(s, "LongName")); //add it to the masklist...
+                maskcatagories.Add(s + " - "+ ini.GetValue(s, "LongName")); //add it to the masklist...
                 // Sections flagged XgcIgnoreDetect=true are listed in the ignore combo as well.
-                if (i.GetValue(s, "XgcIgnoreDetect").Equals("true", StringComparison.OrdinalIgnoreCase))
+                if (ini.GetValue(s, "XgcIgnoreDetect").Equals("true", StringComparison.OrdinalIgnoreCase))
                 {
-                    ignorelistcombobox.Items.Add(s + " - " + i.GetValue(s, "LongName"));
+                    ignorelistcombobox.Items.Add(s + " - " + ini.GetValue(s, "LongName"));
                 }
                 // The progress bar is updated once every 51 entries. In between, the label shows
                 // the running count.
@@ -331,10 +331,10 @@ namespace PelsaLor
             temp_keys = new List<IniKey>();
             keypicker.Items.Clear();
             EntryText.Text = "";
-            foreach (String s in i.GetKeys(realcatagories[EntriesComboBox.SelectedIndex]))
+            foreach (String s in ini.GetKeys(realcatagories[EntriesComboBox.SelectedIndex]))
             {
-                EntryText.Text = EntryText.Text + s + "\t" + i.GetValue(realcatagories[EntriesComboBox.SelectedIndex], s) + "\r\n\r\n";
-                IniKey tempkey = new IniKey(s, i.GetValue(realcatagories[EntriesComboBox.SelectedIndex], s));
+                EntryText.Text = EntryText.Text + s + "\t" + ini.GetValue(realcatagories[EntriesComboBox.SelectedIndex], s) + "\r\n\r\n";
+                IniKey tempkey = new IniKey(s, ini.GetValue(realcatagories[EntriesComboBox.SelectedIndex], s));
                 temp_keys.Add(tempkey);
                 keypicker.Items.Add(s);
             }
@@ -359,7 +359,7 @@ namespace PelsaLor
             // This updates both the cached copy and the loaded ini. Nothing reaches disk until
             // Commit Changes.
             temp_keys[keypicker.SelectedIndex].value = keyvalue.Text;//update value in this instance...
-            i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], temp_keys[keypicker.SelectedIndex].keyname, keyvalue.Text);//update value in actual ini db
+            ini.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], temp_keys[keypicker.SelectedIndex].keyname, keyvalue.Text);//update value in actual ini db
             CommitChanges.Enabled = true;
             //refresh the list
             EntryText.Clear();
@@ -374,7 +374,7 @@ namespace PelsaLor
             if (MessageBox.Show("Are you sure you want to delete the key: \"" + temp_keys[keypicker.SelectedIndex].keyname + "\"?", "Delete key \"" + temp_keys[keypicker.SelectedIndex].keyname + "\"", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 // A null value removes the key from the loaded ini.
-                i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], temp_keys[keypicker.SelectedIndex].keyname, null); //delete key out of ini...
+                ini.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], temp_keys[keypicker.SelectedIndex].keyname, null); //delete key out of ini...
                 CommitChanges.Enabled = true;
                 temp_keys.RemoveAt(keypicker.SelectedIndex);//remove key from list...
                 keypicker.Enabled = false;
@@ -392,7 +392,7 @@ namespace PelsaLor
                     // An entry must keep at least one key, because edited detection reads key [0].
                     // A placeholder key is written instead.
                     MessageBox.Show("Looks like you deleted the last key in this entry.\r\nAn entry must have at least one key, so i'll just shove a blank key in there for you.\r\nIf you wanted to delete this entry, just use the \"Delete Entry\" button.", "Can't let you do that Starfox.");
-                    i.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], "Forever Alone", "I wish there were more Keys to talk to...");
+                    ini.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], "Forever Alone", "I wish there were more Keys to talk to...");
                     int curindex = EntriesComboBox.SelectedIndex;
                     // Selecting another entry and back forces SelectedIndexChanged, which reloads
                     // temp_keys from the ini so the placeholder key appears. The first entry is
@@ -419,7 +419,7 @@ namespace PelsaLor
 
         private void Saveentry_Click(object sender, EventArgs e)
         {
-            foreach (String s in i.GetSections())
+            foreach (String s in ini.GetSections())
             {
                 if (s.Equals(realcatagories[EntriesComboBox.SelectedIndex]))
                 {
@@ -427,8 +427,8 @@ namespace PelsaLor
                     {
                         // The value is written once with a trailing CRLF, then overwritten with
                         // the plain value.
-                        i.WriteValue(s, k.keyname, k.value + "\r\n"); //gets erased when you close ini...
-                        i.WriteValue(s, k.keyname, k.value);
+                        ini.WriteValue(s, k.keyname, k.value + "\r\n"); //gets erased when you close ini...
+                        ini.WriteValue(s, k.keyname, k.value);
                     }
                 }
                 CommitChanges.Enabled = true;
@@ -450,13 +450,13 @@ namespace PelsaLor
             keyvalue.Enabled = false;
             StatusLabel.Text = "Writing new entry to ini file...";
             // The first key written is "Edited", so the new entry counts as edited.
-            i.WriteValue((nxt + 1).ToString(), "Edited", "Edited with Kestrel's PelsaLor!");
-            i.WriteValue((nxt + 1).ToString(), "LongName", "New Entry");
-            i.WriteValue((nxt + 1).ToString(), "ShortName", "NE");
-            i.WriteValue((nxt + 1).ToString(), "LauncherExe", "");
-            i.WriteValue((nxt + 1).ToString(), "Launch", "%UA_LAUNCHER_EXE_PATH%");
-            i.WriteValue((nxt + 1).ToString(), "InGameRenderer", "");
-            i.WriteValue((nxt + 1).ToString(), "InGameFlags", "");
+            ini.WriteValue((nxt + 1).ToString(), "Edited", "Edited with Kestrel's PelsaLor!");
+            ini.WriteValue((nxt + 1).ToString(), "LongName", "New Entry");
+            ini.WriteValue((nxt + 1).ToString(), "ShortName", "NE");
+            ini.WriteValue((nxt + 1).ToString(), "LauncherExe", "");
+            ini.WriteValue((nxt + 1).ToString(), "Launch", "%UA_LAUNCHER_EXE_PATH%");
+            ini.WriteValue((nxt + 1).ToString(), "InGameRenderer", "");
+            ini.WriteValue((nxt + 1).ToString(), "InGameFlags", "");
             CommitChanges.Enabled = true;
             StatusLabel.Text = "Wrote entry no." + (nxt+ 1);
             StatusLabel.Text = "Refreshing list of catagories...";
@@ -477,11 +477,11 @@ namespace PelsaLor
             if (MessageBox.Show("Are you sure you want to remove the entry: " + maskcatagories[EntriesComboBox.SelectedIndex] + " from your Belmevio Games list?", "Delete Entry " + realcatagories[EntriesComboBox.SelectedIndex] + "?", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                
-                foreach (String s in i.GetSections())
+                foreach (String s in ini.GetSections())
                 {
                     if (s.Equals(realcatagories[EntriesComboBox.SelectedIndex]))
                     {
-                        i.WriteValue(s,null,null); //just writes the catagory... effectively erases the catagory...
+                        ini.WriteValue(s,null,null); //just writes the catagory... effectively erases the catagory...
                         CommitChanges.Enabled = true;
                         StatusLabel.Text = "Deleted entry " + maskcatagories[EntriesComboBox.SelectedIndex] + ".";
                         // This blocks the UI thread for one second, so the delete message stays
@@ -563,7 +563,7 @@ namespace PelsaLor
             {
                 iniloc = filebrowser.FileName;
                 Gvars.inifile = new IniFile(iniloc);
-                i = new IniWrapper(Gvars.inifile); //the editor works on the loaded ini
+                ini = new IniWrapper(Gvars.inifile); //the editor works on the loaded ini
                 getAllCatagories(); //and lists its entries
                 StatusLabel.Text = "Loaded : " + filebrowser.FileName;
             }
@@ -584,7 +584,7 @@ namespace PelsaLor
                 // are lost.
                 File.Copy(filebrowser.FileName, iniloc, true);
                 Gvars.inifile = new IniFile(iniloc);
-                i = new IniWrapper(Gvars.inifile); //the editor works on the restored ini
+                ini = new IniWrapper(Gvars.inifile); //the editor works on the restored ini
                 realcatagories.Clear();
                 maskcatagories.Clear();
                 keypicker.Items.Clear();
@@ -836,7 +836,7 @@ namespace PelsaLor
                 String value = EntriesComboBox.SelectedItem.ToString().Split('-')[0].Trim();
                 foreach(String key in Gvars.inifile[value].GetKeys())
                 {
-                    iw.WriteValue(value, key, i.GetValue(value,key));
+                    iw.WriteValue(value, key, ini.GetValue(value,key));
                 }
                 exportini.Save();
                 StatusLabel.Text = "Saved file to: " + deskloc.FileName;
@@ -884,7 +884,7 @@ namespace PelsaLor
                         {
                             // Imported keys overwrite same-named keys in existing sections and add
                             // new sections. They stay in memory until committed.
-                            i.WriteValue(game, key, iw.GetValue(game, key));
+                            ini.WriteValue(game, key, iw.GetValue(game, key));
                         }
                     }
                     getAllCatagories();
@@ -1338,7 +1338,7 @@ namespace PelsaLor
             ignore.Enabled = true;
             // The section id is the text before the first '-' of "section - LongName".
             String value = (gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem).Split('-')[0].Trim());
-            String strCustomStatus = i.GetValue(value, "CustomStatusString");
+            String strCustomStatus = ini.GetValue(value, "CustomStatusString");
 
             // A saved custom status is shown when there is one, otherwise LongName as a starting
             // suggestion.
@@ -1348,7 +1348,7 @@ namespace PelsaLor
             }
             else
             {
-                gamedetectionstatustextbox.Text = i.GetValue(value, "LongName"); //shove in Long name from currently tested game...
+                gamedetectionstatustextbox.Text = ini.GetValue(value, "LongName"); //shove in Long name from currently tested game...
             }
         }
 
@@ -1477,7 +1477,7 @@ namespace PelsaLor
                         {
                             foreach (Process game in Process.GetProcesses())
                             {
-                                foreach (String ss in i.GetSections())
+                                foreach (String ss in ini.GetSections())
                                 {
                                     foreach (String gi in ignorelist)
                                     {
@@ -1485,7 +1485,7 @@ namespace PelsaLor
                                         // matched by the id before the first '-'. It is also
                                         // skipped if its XgcIgnoreDetect key is true.
                                         if (gi.Split('-')[0].Trim().Equals(ss, StringComparison.OrdinalIgnoreCase) ||
-                                            i.GetValue(ss, "XgcIgnoreDetect").Equals("true", StringComparison.OrdinalIgnoreCase))
+                                            ini.GetValue(ss, "XgcIgnoreDetect").Equals("true", StringComparison.OrdinalIgnoreCase))
                                         {
                                             flg = true;
                                             break;
@@ -1494,14 +1494,14 @@ namespace PelsaLor
                                     if (flg) { flg = false; continue; }//flg to skip game if it is on ignorelist.
                                     // With customonly checked, games without a CustomStatusString
                                     // are never matched.
-                                    if (i.GetValue(ss, "CustomStatusString").Length > 0 || !customonly.Checked)
+                                    if (ini.GetValue(ss, "CustomStatusString").Length > 0 || !customonly.Checked)
                                     {
                                         //so fun...get belmevio's way of seeing what process executables are...
-                                        if (i.GetValue(ss, "DetectExe").Length > 0)
+                                        if (ini.GetValue(ss, "DetectExe").Length > 0)
                                         {
-                                            exes = i.GetValue(ss, "DetectExe");
+                                            exes = ini.GetValue(ss, "DetectExe");
                                         }
-                                        else if (i.GetValue(ss, "DetectExe[0]").Length > 0)
+                                        else if (ini.GetValue(ss, "DetectExe[0]").Length > 0)
                                         {
                                             exes = "";
                                             int exeindex = 0;
@@ -1511,14 +1511,14 @@ namespace PelsaLor
                                                 // example, DetectExe[0] "a.exe" and DetectExe[1]
                                                 // "b.exe" give ",a.exe,b.exe", and the empty first
                                                 // piece after Split matches no process.
-                                                exes = exes + "," + i.GetValue(ss, "DetectExe[" + exeindex + "]");
+                                                exes = exes + "," + ini.GetValue(ss, "DetectExe[" + exeindex + "]");
                                                 exeindex++;
-                                            } while (i.GetValue(ss, "DetectExe[" + exeindex + "]").Length > 0);
+                                            } while (ini.GetValue(ss, "DetectExe[" + exeindex + "]").Length > 0);
 
                                         }
-                                        else if (i.GetValue(ss, "LauncherExe").Length > 0)
+                                        else if (ini.GetValue(ss, "LauncherExe").Length > 0)
                                         {
-                                            exes = i.GetValue(ss, "LauncherExe");
+                                            exes = ini.GetValue(ss, "LauncherExe");
                                         }
                                         else
                                         {
@@ -1541,13 +1541,13 @@ namespace PelsaLor
                                                 // LongName when that is empty.
                                                 if (!setbywindowtitle.Checked)
                                                 {
-                                                    if (i.GetValue(ss, "CustomStatusString").Length <= 0)
+                                                    if (ini.GetValue(ss, "CustomStatusString").Length <= 0)
                                                     {
-                                                        temp3 = i.GetValue(ss, "LongName");
+                                                        temp3 = ini.GetValue(ss, "LongName");
                                                     }
                                                     else
                                                     {
-                                                        temp3 = i.GetValue(ss, "CustomStatusString");
+                                                        temp3 = ini.GetValue(ss, "CustomStatusString");
                                                     }
                                                 }
                                                 else
@@ -1581,7 +1581,7 @@ namespace PelsaLor
                                                     gamedetectiongamescombobox.Invoke(temp2);
                                                     MethodInvoker temp3_ = delegate
                                                     {
-                                                        youareplayingtextbox.Text = ss + " - " + i.GetValue(ss, "LongName");
+                                                        youareplayingtextbox.Text = ss + " - " + ini.GetValue(ss, "LongName");
                                                     };
                                                     youareplayingtextbox.Invoke(temp3_);
                                                     MethodInvoker temp4_ = delegate
@@ -1594,7 +1594,7 @@ namespace PelsaLor
                                                         dontdetect.Enabled = true;
                                                     };
                                                     dontdetect.Invoke(temp5_);
-                                                    showBalloon(1000, "Game Detected", "Game = " + i.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
+                                                    showBalloon(1000, "Game Detected", "Game = " + ini.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
                                                     statuschanger();
                                                     s = temp3;
 
@@ -1603,7 +1603,7 @@ namespace PelsaLor
                                                 {
                                                     MethodInvoker temp6 = delegate
                                                     {
-                                                        youareplayingtextbox.Text = ss + " - " + i.GetValue(ss, "LongName");
+                                                        youareplayingtextbox.Text = ss + " - " + ini.GetValue(ss, "LongName");
                                                     };
                                                     youareplayingtextbox.Invoke(temp6);
                                                     MethodInvoker temp7 = delegate
@@ -1631,7 +1631,7 @@ namespace PelsaLor
                                                     gamedetectiongamescombobox.Invoke(temp9);
                                                     setStatus(temp3);
                                                     s = temp3;
-                                                    showBalloon(1000, "Game Detected", "Game = " + i.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
+                                                    showBalloon(1000, "Game Detected", "Game = " + ini.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
 
                                                 }
                                                 // Once set, currentgame ends this scan and blocks
@@ -1725,15 +1725,15 @@ namespace PelsaLor
             // LongName.
             if (gamedetectionstatustextbox.Text.Length > 0)
             {
-                i.WriteValue((gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem).Split('-')[0].Trim()), "CustomStatusString", gamedetectionstatustextbox.Text);
+                ini.WriteValue((gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem).Split('-')[0].Trim()), "CustomStatusString", gamedetectionstatustextbox.Text);
             }
             else
             {
-                i.WriteValue((gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem).Split('-')[0].Trim()), "CustomStatusString", null); //remove the statusstring...
+                ini.WriteValue((gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem).Split('-')[0].Trim()), "CustomStatusString", null); //remove the statusstring...
             }
             // Unlike other edits, this writes the ini to disk at once, together with any other
             // pending edits.
-            i.Save();
+            ini.Save();
             StatusLabel.Text = "Belmevio_games.ini was saved.";
         }
 
@@ -1830,8 +1830,8 @@ namespace PelsaLor
             {
                 String hyphen = youareplayingtextbox.Text.Split('-')[0].Trim();
                 hyphen = hyphen.Split('-')[0].Trim();
-                i.WriteValue(hyphen, "XgcIgnoreDetect", "true");
-                i.Save();
+                ini.WriteValue(hyphen, "XgcIgnoreDetect", "true");
+                ini.Save();
                 ignorelistcombobox.Items.Add(youareplayingtextbox.Text);
                 ignorelistcombobox.SelectedIndex = 0;//to trigger ignore list
                 if (enabledetection.Checked == true)
@@ -1858,7 +1858,7 @@ namespace PelsaLor
                 hyphen = hyphen.Split('-')[0].Trim();
                 // A null value removes the XgcIgnoreDetect key, so the section is no longer
                 // treated as ignored. This is written only to the loaded ini.
-                i.WriteValue(hyphen, "XgcIgnoreDetect", null); //delete this key entry, so that its no longer considered ignored.
+                ini.WriteValue(hyphen, "XgcIgnoreDetect", null); //delete this key entry, so that its no longer considered ignored.
                 ignorelistcombobox.Items.Remove(ignorelistcombobox.SelectedItem);//remove
                 if (enabledetection.Checked == true)
                 {
@@ -1882,8 +1882,8 @@ namespace PelsaLor
             {
                 String hyphen = gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem);
                 hyphen = hyphen.Split('-')[0].Trim();
-                i.WriteValue(hyphen, "XgcIgnoreDetect", "true");
-                i.Save();
+                ini.WriteValue(hyphen, "XgcIgnoreDetect", "true");
+                ini.Save();
                 ignorelistcombobox.Items.Add(gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem));
                 ignorelistcombobox.SelectedIndex = 0;//to trigger ignore list
                 if (enabledetection.Checked == true)
@@ -1966,7 +1966,7 @@ namespace PelsaLor
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             StatusLabel.Text = "Saving Belmevio_games.ini...";
-            i.Save();
+            ini.Save();
             StatusLabel.Text = "Belmevio_games.ini was saved.";
         }
 

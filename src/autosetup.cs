@@ -40,7 +40,7 @@ namespace PelsaLor
                 form.getAllCatagories();
             }
             // Only the entry whose LongName is the name, in any case, is edited.
-            int index = form.realcatagories.FindIndex(s => form.i.GetValue(s, "LongName").Equals(name, StringComparison.OrdinalIgnoreCase));
+            int index = form.realcatagories.FindIndex(s => form.ini.GetValue(s, "LongName").Equals(name, StringComparison.OrdinalIgnoreCase));
             bool found = index >= 0;
             if (found)
             {
@@ -50,12 +50,12 @@ namespace PelsaLor
             {
                 form.AddEntry.PerformClick(); //selects the new entry
                 String newentry = form.realcatagories[form.EntriesComboBox.SelectedIndex];
-                form.i.WriteValue(newentry, "LongName", name);
-                form.i.WriteValue(newentry, "ShortName", name.ToLower().Replace(" ", ""));
+                form.ini.WriteValue(newentry, "LongName", name);
+                form.ini.WriteValue(newentry, "ShortName", name.ToLower().Replace(" ", ""));
             }
             String section = form.realcatagories[form.EntriesComboBox.SelectedIndex];
-            form.i.WriteValue(section, "LauncherExe", exebox.Text);
-            form.i.WriteValue(section, "DetectExe", Path.GetFileName(exebox.Text));
+            form.ini.WriteValue(section, "LauncherExe", exebox.Text);
+            form.ini.WriteValue(section, "DetectExe", Path.GetFileName(exebox.Text));
             // The lists are read again so they show the new name and keys, with this entry selected.
             form.getAllCatagories();
             form.EntriesComboBox.SelectedIndex = form.realcatagories.IndexOf(section);

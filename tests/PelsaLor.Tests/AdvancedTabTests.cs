@@ -13,12 +13,12 @@ namespace PelsaLor.Tests
             form.EntriesComboBox.SelectedIndex = 1; // -1 - Unknown Game: LongName, ShortName
             Helper.Answer("No");
             Helper.Click(form, "Deletekey");
-            Assert.Equal(2, form.i.GetKeys("-1").Count);
+            Assert.Equal(2, form.ini.GetKeys("-1").Count);
             Helper.Answer("Yes", "Yes", "OK");
             Helper.Click(form, "Deletekey");
-            Assert.Equal(new[] { "ShortName" }, form.i.GetKeys("-1").ToArray());
+            Assert.Equal(new[] { "ShortName" }, form.ini.GetKeys("-1").ToArray());
             Helper.Click(form, "Deletekey");
-            Assert.Equal(new[] { "Forever Alone" }, form.i.GetKeys("-1").ToArray());
+            Assert.Equal(new[] { "Forever Alone" }, form.ini.GetKeys("-1").ToArray());
             Assert.Equal("Forever Alone", form.keypicker.Text);
             Assert.True(form.CommitChanges.Enabled);
             form.EntriesComboBox.SelectedIndex = 0; // Version -: the first entry, one key
@@ -44,7 +44,7 @@ namespace PelsaLor.Tests
             Helper.Get<TextBox>(addkey, "keynamebox").Text = "CustomStatusString";
             Helper.Get<TextBox>(addkey, "keyvaluebox").Text = "Raiding stars";
             Helper.Click(addkey, "addbutton");
-            Assert.Equal("Raiding stars", form.i.GetValue("1", "CustomStatusString"));
+            Assert.Equal("Raiding stars", form.ini.GetValue("1", "CustomStatusString"));
             Assert.Equal("CustomStatusString", form.keypicker.Text);
             Assert.Equal("Raiding stars", form.keyvalue.Text);
             Assert.EndsWith("CustomStatusString\tRaiding stars\r\n\r\n", form.EntryText.Text);
@@ -63,7 +63,7 @@ namespace PelsaLor.Tests
             Helper.Get<TextBox>(addkey, "keyvaluebox").Text = "value";
             Helper.Answer("OK");
             Helper.Click(addkey, "addbutton");
-            Assert.Equal(4, form.i.GetKeys("1").Count);
+            Assert.Equal(4, form.ini.GetKeys("1").Count);
             Assert.Equal(4, form.keypicker.Items.Count);
             Assert.False(form.CommitChanges.Enabled);
             addkey.Close();
@@ -77,8 +77,8 @@ namespace PelsaLor.Tests
             form.EntriesComboBox.SelectedIndex = 3; // 2 - Kingdom Forge
             form.temp_keys[0].value = "Kingdom Forge II";
             Helper.Click(form, "Saveentry");
-            Assert.Equal("Kingdom Forge II", form.i.GetValue("2", "LongName"));
-            Assert.Equal("kforge.exe", form.i.GetValue("2", "DetectExe[0]"));
+            Assert.Equal("Kingdom Forge II", form.ini.GetValue("2", "LongName"));
+            Assert.Equal("kforge.exe", form.ini.GetValue("2", "DetectExe[0]"));
             Assert.Equal("Saved Entry", form.StatusLabel.Text);
             Assert.True(form.CommitChanges.Enabled);
             form.Close();
@@ -89,9 +89,9 @@ namespace PelsaLor.Tests
         {
             Form1 form = Helper.Open(Helper.CopyStub());
             form.AddEntry.PerformClick();
-            Assert.Equal("4", form.i.GetSections()[5]);
+            Assert.Equal("4", form.ini.GetSections()[5]);
             Assert.Equal("4 - New Entry", form.EntriesComboBox.Text);
-            Assert.Equal("Edited", form.i.GetKeys("4")[0]);
+            Assert.Equal("Edited", form.ini.GetKeys("4")[0]);
             Assert.Equal("Edited", form.keypicker.Items[0]);
             form.Close();
         }
@@ -103,7 +103,7 @@ namespace PelsaLor.Tests
             form.EntriesComboBox.SelectedIndex = 4; // 3 - Tunnel Runner
             Helper.Answer("Yes");
             Helper.Click(form, "deleteentry");
-            Assert.DoesNotContain("3", form.i.GetSections());
+            Assert.DoesNotContain("3", form.ini.GetSections());
             Assert.Equal(4, form.EntriesComboBox.Items.Count);
             Assert.True(form.CommitChanges.Enabled);
             form.Close();
@@ -143,8 +143,8 @@ namespace PelsaLor.Tests
             File.WriteAllText(xge, "[40]\r\nLongName=Imported Game\r\nDetectExe=imported.exe\r\n[41]\r\nLongName=Second\r\n");
             Helper.Answer(xge, "Yes", "OK");
             Helper.Click(form, "importentry");
-            Assert.Equal("imported.exe", form.i.GetValue("40", "DetectExe"));
-            Assert.Equal("Second", form.i.GetValue("41", "LongName"));
+            Assert.Equal("imported.exe", form.ini.GetValue("40", "DetectExe"));
+            Assert.Equal("Second", form.ini.GetValue("41", "LongName"));
             Assert.Equal("40 - Imported Game", form.EntriesComboBox.Text);
             Assert.True(form.CommitChanges.Enabled);
             form.Close();
@@ -159,7 +159,7 @@ namespace PelsaLor.Tests
             File.WriteAllText(xge, "; nothing here\r\n");
             Helper.Answer(xge, "OK");
             Helper.Click(form, "addxge");
-            Assert.Equal(5, form.i.GetSections().Count);
+            Assert.Equal(5, form.ini.GetSections().Count);
             Assert.False(form.CommitChanges.Enabled);
             form.Close();
         }

@@ -27,11 +27,11 @@ namespace PelsaLor.Tests
             Helper.Answer(exe);
             Helper.Click(setup, "browse");
             Helper.Click(setup, "finish");
-            Assert.Equal(new[] { "Edited", "LongName", "ShortName", "LauncherExe", "Launch", "InGameRenderer", "InGameFlags", "DetectExe" }, form.i.GetKeys("4").ToArray());
-            Assert.Equal("Moon Lander", form.i.GetValue("4", "LongName"));
-            Assert.Equal("moonlander", form.i.GetValue("4", "ShortName"));
-            Assert.Equal(exe, form.i.GetValue("4", "LauncherExe"));
-            Assert.Equal("moonlander.exe", form.i.GetValue("4", "DetectExe"));
+            Assert.Equal(new[] { "Edited", "LongName", "ShortName", "LauncherExe", "Launch", "InGameRenderer", "InGameFlags", "DetectExe" }, form.ini.GetKeys("4").ToArray());
+            Assert.Equal("Moon Lander", form.ini.GetValue("4", "LongName"));
+            Assert.Equal("moonlander", form.ini.GetValue("4", "ShortName"));
+            Assert.Equal(exe, form.ini.GetValue("4", "LauncherExe"));
+            Assert.Equal("moonlander.exe", form.ini.GetValue("4", "DetectExe"));
             Assert.Equal(1, form.tabControl1.SelectedIndex);
             Assert.Equal("4 - Moon Lander", form.EntriesComboBox.Text);
             Assert.Contains("DetectExe\tmoonlander.exe", form.EntryText.Text);
@@ -50,10 +50,10 @@ namespace PelsaLor.Tests
             Helper.Get<TextBox>(setup, "gamename").Text = "kingdom forge";
             Helper.Get<TextBox>(setup, "exebox").Text = "/games/kf/kforge.exe";
             Helper.Click(setup, "finish");
-            Assert.Equal(5, form.i.GetSections().Count);
-            Assert.Equal("/games/kf/kforge.exe", form.i.GetValue("2", "LauncherExe"));
-            Assert.Equal("kforge.exe", form.i.GetValue("2", "DetectExe"));
-            Assert.Equal("Kingdom Forge", form.i.GetValue("2", "LongName"));
+            Assert.Equal(5, form.ini.GetSections().Count);
+            Assert.Equal("/games/kf/kforge.exe", form.ini.GetValue("2", "LauncherExe"));
+            Assert.Equal("kforge.exe", form.ini.GetValue("2", "DetectExe"));
+            Assert.Equal("Kingdom Forge", form.ini.GetValue("2", "LongName"));
             Assert.Equal("2 - Kingdom Forge", form.EntriesComboBox.Text);
             form.Close();
         }
@@ -66,8 +66,8 @@ namespace PelsaLor.Tests
             Helper.Get<TextBox>(setup, "gamename").Text = "Ion"; // within "Version - "
             Helper.Get<TextBox>(setup, "exebox").Text = "/games/ion.exe";
             Helper.Click(setup, "finish");
-            Assert.Equal(new[] { "Version" }, form.i.GetKeys("Version").ToArray());
-            Assert.Equal("Ion", form.i.GetValue("4", "LongName"));
+            Assert.Equal(new[] { "Version" }, form.ini.GetKeys("Version").ToArray());
+            Assert.Equal("Ion", form.ini.GetValue("4", "LongName"));
             Assert.Equal("4 - Ion", form.EntriesComboBox.Text);
             form.Close();
         }
@@ -80,7 +80,7 @@ namespace PelsaLor.Tests
             Helper.Get<TextBox>(setup, "exebox").Text = "/games/game.exe";
             Helper.Answer("OK");
             Helper.Click(setup, "finish");
-            Assert.Equal(5, form.i.GetSections().Count);
+            Assert.Equal(5, form.ini.GetSections().Count);
             Assert.False(form.CommitChanges.Enabled);
             Assert.False(setup.IsDisposed);
             setup.Close();

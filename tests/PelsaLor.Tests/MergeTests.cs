@@ -65,7 +65,7 @@ namespace PelsaLor.Tests
             Assert.Equal(new[] { "LongName", "C", "D" }, merged.GetKeys("4").ToArray());
             Assert.Equal("New Unknown", merged.GetValue("-1", "LongName"));
             Assert.Equal(4, Properties.Settings.Default.iniversion);
-            Assert.Equal("mine.exe", form.i.GetValue("3", "DetectExe")); // the editor reloaded it
+            Assert.Equal("mine.exe", form.ini.GetValue("3", "DetectExe")); // the editor reloaded it
             Assert.True(merge.IsDisposed);
             form.Close();
         }

@@ -95,7 +95,7 @@ namespace PelsaLor.Tests
             Assert.Equal(new object[] { "2 - Kingdom Forge" }, new System.Collections.ArrayList(ignorelist.Items).ToArray());
             Helper.Click(form, "removesfromignorelist");
             Assert.Empty(ignorelist.Items);
-            Assert.Equal("", form.i.GetValue("2", "XgcIgnoreDetect"));
+            Assert.Equal("", form.ini.GetValue("2", "XgcIgnoreDetect"));
             form.Close();
         }
 
