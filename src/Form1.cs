@@ -168,11 +168,11 @@ namespace PelsaLor
             }
             // Both loaded inis go to Form2 along with the flagged list, so that form performs the
             // carry-over.
-            Form2 tempdebug = new Form2(editedgames, oldini, newini);
+            Form2 mergeform = new Form2(editedgames, oldini, newini);
             // Owned, so it stays in front of the editor. At start the editor is not on screen yet,
             // so the list is shown once the editor is.
-            if (Visible) { tempdebug.Show(this); }
-            else { Shown += delegate { tempdebug.Show(this); }; }
+            if (Visible) { mergeform.Show(this); }
+            else { Shown += delegate { mergeform.Show(this); }; }
         }
         public void getEditedCatagories()
         {
@@ -413,8 +413,8 @@ namespace PelsaLor
 
         private void addkey_Click(object sender, EventArgs e)
         {
-            AddKey twin = new AddKey(this);
-            twin.Show();
+            AddKey addkeyform = new AddKey(this);
+            addkeyform.Show();
         }
 
         private void Saveentry_Click(object sender, EventArgs e)
@@ -533,20 +533,20 @@ namespace PelsaLor
 
         private void makeBackupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveFileDialog deskloc = new System.Windows.Forms.SaveFileDialog();
-            deskloc.Title = "Where would you like to save the backup?";
-            deskloc.Filter = "backup (.backup)|*.backup";
-            deskloc.RestoreDirectory = true;
-            deskloc.OverwritePrompt = true;
+            SaveFileDialog savedialog = new System.Windows.Forms.SaveFileDialog();
+            savedialog.Title = "Where would you like to save the backup?";
+            savedialog.Filter = "backup (.backup)|*.backup";
+            savedialog.RestoreDirectory = true;
+            savedialog.OverwritePrompt = true;
             String currdt = String.Format("{0:yyyy-MM-dd_hh_mm_ss}", DateTime.Now);
-            deskloc.FileName = "belmevio_games backup - " + currdt;
-            deskloc.InitialDirectory = iniloc;
-            DialogResult result = deskloc.ShowDialog();
+            savedialog.FileName = "belmevio_games backup - " + currdt;
+            savedialog.InitialDirectory = iniloc;
+            DialogResult result = savedialog.ShowDialog();
             if (result == DialogResult.OK)
             {
                 
-                File.Copy(iniloc, deskloc.FileName, true);
-                StatusLabel.Text = "Saved backup to: " + deskloc.FileName;
+                File.Copy(iniloc, savedialog.FileName, true);
+                StatusLabel.Text = "Saved backup to: " + savedialog.FileName;
             }
         }
 
@@ -600,19 +600,19 @@ namespace PelsaLor
 
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveFileDialog deskloc = new System.Windows.Forms.SaveFileDialog();
-            deskloc.Title = "Where would you like to save the file?";
-            deskloc.RestoreDirectory = true;
-            deskloc.OverwritePrompt = true;
+            SaveFileDialog savedialog = new System.Windows.Forms.SaveFileDialog();
+            savedialog.Title = "Where would you like to save the file?";
+            savedialog.RestoreDirectory = true;
+            savedialog.OverwritePrompt = true;
             String currdt = String.Format("{0:yyyy-MM-dd_hh_mm_ss}", DateTime.Now);
-            deskloc.FileName = "belmevio_games - " + currdt + ".ini";
-            deskloc.InitialDirectory = iniloc;
-            DialogResult result = deskloc.ShowDialog();
+            savedialog.FileName = "belmevio_games - " + currdt + ".ini";
+            savedialog.InitialDirectory = iniloc;
+            DialogResult result = savedialog.ShowDialog();
             if (result == DialogResult.OK)
             {
 
-                File.Copy(iniloc, deskloc.FileName, true);
-                StatusLabel.Text = "Saved file to: " + deskloc.FileName;
+                File.Copy(iniloc, savedialog.FileName, true);
+                StatusLabel.Text = "Saved file to: " + savedialog.FileName;
             }
         }
 
@@ -671,8 +671,8 @@ namespace PelsaLor
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Form4 twin = new Form4(this);
-            twin.Show();
+            Form4 settingsform = new Form4(this);
+            settingsform.Show();
         }
 
         private void getedited_Click(object sender, EventArgs e)
@@ -806,11 +806,11 @@ namespace PelsaLor
 
         private void exportentry_Click(object sender, EventArgs e)
         {
-            SaveFileDialog deskloc = new System.Windows.Forms.SaveFileDialog();
-            deskloc.Title = "Where would you like to save the file?";
-            deskloc.RestoreDirectory = true;
-            deskloc.OverwritePrompt = true;
-            deskloc.Filter = "Belmevio Game Entry(.xge)|*.xge";
+            SaveFileDialog savedialog = new System.Windows.Forms.SaveFileDialog();
+            savedialog.Title = "Where would you like to save the file?";
+            savedialog.RestoreDirectory = true;
+            savedialog.OverwritePrompt = true;
+            savedialog.Filter = "Belmevio Game Entry(.xge)|*.xge";
             // The long name is the text after the first '-'. A long name that itself contains '-'
             // keeps only its first part.
             string gamename = EntriesComboBox.SelectedItem.ToString().Split('-')[1].Trim();
@@ -821,15 +821,15 @@ namespace PelsaLor
             {
                 gamename = gamename.Replace(c, ' ');
             }
-            deskloc.FileName = gamename + ".xge";
-            deskloc.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+            savedialog.FileName = gamename + ".xge";
+            savedialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 
-            DialogResult result = deskloc.ShowDialog();
+            DialogResult result = savedialog.ShowDialog();
             if (result == DialogResult.OK)
             {
                 // The file is emptied first, so the exported .xge holds only this one section.
-                File.WriteAllText(deskloc.FileName,"");
-                IniFile exportini = new IniFile(deskloc.FileName);
+                File.WriteAllText(savedialog.FileName,"");
+                IniFile exportini = new IniFile(savedialog.FileName);
                 IniWrapper iw = new IniWrapper(exportini);
                 exportini.Load();
                 // The section id is the text before the first '-'.
@@ -839,7 +839,7 @@ namespace PelsaLor
                     iw.WriteValue(value, key, ini.GetValue(value,key));
                 }
                 exportini.Save();
-                StatusLabel.Text = "Saved file to: " + deskloc.FileName;
+                StatusLabel.Text = "Saved file to: " + savedialog.FileName;
             }
 
         }
@@ -947,15 +947,15 @@ namespace PelsaLor
             {
                 temp = " " + temp + " ";
             }
-            int temp1 = 0;
+            int enhancement = 0;
             // This method is also called from the game detection thread. Reading the combo box
             // there must go through Invoke onto the UI thread.
             MethodInvoker m = delegate
             {
-                temp1 = enhancementscombobox.SelectedIndex;//can't invoke within switch statement...so we store possible options in here...(i know its clunky....)
+                enhancement = enhancementscombobox.SelectedIndex;//can't invoke within switch statement...so we store possible options in here...(i know its clunky....)
             };
             enhancementscombobox.Invoke(m);
-            switch (temp1)
+            switch (enhancement)
             {
                 case 0: //no enhancements
                     setStatus(temp);
@@ -1356,10 +1356,10 @@ namespace PelsaLor
         {
             // As with searchbox, a handler is added on each text change, so Enter runs the search
             // once per earlier edit.
-            customstatussearchbox.KeyPress += new KeyPressEventHandler(cchktxtbx1);
+            customstatussearchbox.KeyPress += new KeyPressEventHandler(CheckCustomStatusSearchKeys);
         }
 
-        private void cchktxtbx1(Object sender, KeyPressEventArgs e)
+        private void CheckCustomStatusSearchKeys(Object sender, KeyPressEventArgs e)
         {
 
             if (e.KeyChar == (char)Keys.Enter)
@@ -1404,7 +1404,7 @@ namespace PelsaLor
             if (enabledetection.Checked)
             {
                 enableGameDetectionToolStripMenuItem.Text = "Disable Game Detection";
-                String s = "";
+                String laststatus = "";
                 if (maskcatagories.Count <= 0)
                 {
                     // The checkbox is disabled while the lists load, so a second toggle cannot
@@ -1431,7 +1431,7 @@ namespace PelsaLor
                 {
                     String exes = "";
                     Process currentgame = null;
-                    bool flg = false;
+                    bool ignored = false;
                     int count = 0;
                     List<String> ignorelist = new List<string>();
                     // The ignore list is copied once when the thread starts. Later changes reach
@@ -1453,7 +1453,7 @@ namespace PelsaLor
                             // Refresh is needed because Process caches MainWindowTitle from the
                             // first read.
                             currentgame.Refresh();
-                            if (currentgame.MainWindowTitle != s)
+                            if (currentgame.MainWindowTitle != laststatus)
                             {
                                 MethodInvoker temp1 = delegate
                                 {
@@ -1469,7 +1469,7 @@ namespace PelsaLor
                                     statustextbox.Invoke(temp2);
                                 }
                                 setStatus(currentgame.MainWindowTitle);
-                                s = currentgame.MainWindowTitle;
+                                laststatus = currentgame.MainWindowTitle;
                                 showBalloon(1000, "Window Title Changed", "Status = " + currentgame.MainWindowTitle, ToolTipIcon.Info, false);
                             }
                         }
@@ -1487,11 +1487,11 @@ namespace PelsaLor
                                         if (gi.Split('-')[0].Trim().Equals(ss, StringComparison.OrdinalIgnoreCase) ||
                                             ini.GetValue(ss, "XgcIgnoreDetect").Equals("true", StringComparison.OrdinalIgnoreCase))
                                         {
-                                            flg = true;
+                                            ignored = true;
                                             break;
                                         }
                                     }
-                                    if (flg) { flg = false; continue; }//flg to skip game if it is on ignorelist.
+                                    if (ignored) { ignored = false; continue; }//skip game if it is on ignorelist.
                                     // With customonly checked, games without a CustomStatusString
                                     // are never matched.
                                     if (ini.GetValue(ss, "CustomStatusString").Length > 0 || !customonly.Checked)
@@ -1527,15 +1527,15 @@ namespace PelsaLor
 
                                         // Only the file name after the last backslash is compared.
                                         // For example, "bin\\game.exe" compares as "game.exe".
-                                        foreach (String gome in exes.Split(','))
+                                        foreach (String exe in exes.Split(','))
                                         {
-                                            String[] splitboyz = gome.Split('\\');
-                                            String final = splitboyz[gome.Split('\\').Length - 1];
+                                            String[] pathparts = exe.Split('\\');
+                                            String final = pathparts[pathparts.Length - 1];
                                             // ProcessName carries no extension, so ".exe" is added
                                             // before the case-insensitive compare.
                                             if ((game.ProcessName + ".exe").Equals(final, StringComparison.OrdinalIgnoreCase))
                                             {
-                                                String temp3 = "";
+                                                String gamestatus = "";
                                                 // Status text priority: the window title when title
                                                 // mode is on, otherwise CustomStatusString, and
                                                 // LongName when that is empty.
@@ -1543,16 +1543,16 @@ namespace PelsaLor
                                                 {
                                                     if (ini.GetValue(ss, "CustomStatusString").Length <= 0)
                                                     {
-                                                        temp3 = ini.GetValue(ss, "LongName");
+                                                        gamestatus = ini.GetValue(ss, "LongName");
                                                     }
                                                     else
                                                     {
-                                                        temp3 = ini.GetValue(ss, "CustomStatusString");
+                                                        gamestatus = ini.GetValue(ss, "CustomStatusString");
                                                     }
                                                 }
                                                 else
                                                 {
-                                                    temp3 = game.MainWindowTitle;
+                                                    gamestatus = game.MainWindowTitle;
                                                 }
                                                 // With enhancements allowed, the text is put into
                                                 // the status box and the animated statuschanger
@@ -1561,21 +1561,21 @@ namespace PelsaLor
                                                 {
                                                     MethodInvoker temp5 = delegate
                                                     {
-                                                        statustextbox.Text = temp3;
+                                                        statustextbox.Text = gamestatus;
                                                     };
                                                     statustextbox.Invoke(temp5);
                                                     MethodInvoker temp2 = delegate
                                                     {
-                                                        Int32 temp4 = 0;
+                                                        Int32 index = 0;
                                                         // The combo index is found by section id. The loop
                                                         // does not break, so the last matching item wins.
                                                         foreach (String s2 in gamedetectiongamescombobox.Items)
                                                         {
                                                             if (s2.Split('-')[0].Trim().Equals(ss, StringComparison.OrdinalIgnoreCase))
                                                             {
-                                                                gamedetectiongamescombobox.SelectedIndex = temp4;
+                                                                gamedetectiongamescombobox.SelectedIndex = index;
                                                             }
-                                                            temp4++;
+                                                            index++;
                                                         }
                                                     };
                                                     gamedetectiongamescombobox.Invoke(temp2);
@@ -1586,7 +1586,7 @@ namespace PelsaLor
                                                     youareplayingtextbox.Invoke(temp3_);
                                                     MethodInvoker temp4_ = delegate
                                                     {
-                                                        yourstatustextbox.Text = temp3;
+                                                        yourstatustextbox.Text = gamestatus;
                                                     };
                                                     yourstatustextbox.Invoke(temp4_);
                                                     MethodInvoker temp5_ = delegate
@@ -1594,9 +1594,9 @@ namespace PelsaLor
                                                         dontdetect.Enabled = true;
                                                     };
                                                     dontdetect.Invoke(temp5_);
-                                                    showBalloon(1000, "Game Detected", "Game = " + ini.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
+                                                    showBalloon(1000, "Game Detected", "Game = " + ini.GetValue(ss, "LongName") + "\r\nStatus = " + gamestatus, ToolTipIcon.Info, false);
                                                     statuschanger();
-                                                    s = temp3;
+                                                    laststatus = gamestatus;
 
                                                 }
                                                 else
@@ -1608,7 +1608,7 @@ namespace PelsaLor
                                                     youareplayingtextbox.Invoke(temp6);
                                                     MethodInvoker temp7 = delegate
                                                     {
-                                                        yourstatustextbox.Text = temp3;
+                                                        yourstatustextbox.Text = gamestatus;
                                                     };
                                                     yourstatustextbox.Invoke(temp7);
                                                     MethodInvoker temp8 = delegate
@@ -1618,20 +1618,20 @@ namespace PelsaLor
                                                     dontdetect.Invoke(temp8);
                                                     MethodInvoker temp9 = delegate
                                                     {
-                                                        Int32 temp4 = 0;
+                                                        Int32 index = 0;
                                                         foreach (String s2 in gamedetectiongamescombobox.Items)
                                                         {
                                                             if (s2.Split('-')[0].Trim().Equals(ss, StringComparison.OrdinalIgnoreCase))
                                                             {
-                                                                gamedetectiongamescombobox.SelectedIndex = temp4;
+                                                                gamedetectiongamescombobox.SelectedIndex = index;
                                                             }
-                                                            temp4++;
+                                                            index++;
                                                         }
                                                     };
                                                     gamedetectiongamescombobox.Invoke(temp9);
-                                                    setStatus(temp3);
-                                                    s = temp3;
-                                                    showBalloon(1000, "Game Detected", "Game = " + ini.GetValue(ss, "LongName") + "\r\nStatus = " + temp3, ToolTipIcon.Info, false);
+                                                    setStatus(gamestatus);
+                                                    laststatus = gamestatus;
+                                                    showBalloon(1000, "Game Detected", "Game = " + ini.GetValue(ss, "LongName") + "\r\nStatus = " + gamestatus, ToolTipIcon.Info, false);
 
                                                 }
                                                 // Once set, currentgame ends this scan and blocks
@@ -1653,13 +1653,13 @@ namespace PelsaLor
                         //check if game is running
                         if (!(currentgame == null))
                         {
-                            // When the tracked game exits, the status is cleared and s reset, so
-                            // the next game or title is sent fresh.
+                            // When the tracked game exits, the status is cleared and laststatus
+                            // reset, so the next game or title is sent fresh.
                             if (currentgame.HasExited)//Our game is done and we want to cleanup
                             {
                                 currentgame = null;
                                 setStatus("");
-                                s = "";
+                                laststatus = "";
                             }
                         }
                         else //when there is no game set status to none...set button text to nothing...
@@ -1828,9 +1828,8 @@ namespace PelsaLor
             // box.
             if (!(ignorelistcombobox.Items.Contains(youareplayingtextbox.Text)))
             {
-                String hyphen = youareplayingtextbox.Text.Split('-')[0].Trim();
-                hyphen = hyphen.Split('-')[0].Trim();
-                ini.WriteValue(hyphen, "XgcIgnoreDetect", "true");
+                String section = youareplayingtextbox.Text.Split('-')[0].Trim();
+                ini.WriteValue(section, "XgcIgnoreDetect", "true");
                 ini.Save();
                 ignorelistcombobox.Items.Add(youareplayingtextbox.Text);
                 ignorelistcombobox.SelectedIndex = 0;//to trigger ignore list
@@ -1854,11 +1853,11 @@ namespace PelsaLor
         {
             if (ignorelistcombobox.SelectedIndex >= 0)
             {
-                String hyphen = ignorelistcombobox.GetItemText(ignorelistcombobox.SelectedItem);
-                hyphen = hyphen.Split('-')[0].Trim();
+                String section = ignorelistcombobox.GetItemText(ignorelistcombobox.SelectedItem);
+                section = section.Split('-')[0].Trim();
                 // A null value removes the XgcIgnoreDetect key, so the section is no longer
                 // treated as ignored. This is written only to the loaded ini.
-                ini.WriteValue(hyphen, "XgcIgnoreDetect", null); //delete this key entry, so that its no longer considered ignored.
+                ini.WriteValue(section, "XgcIgnoreDetect", null); //delete this key entry, so that its no longer considered ignored.
                 ignorelistcombobox.Items.Remove(ignorelistcombobox.SelectedItem);//remove
                 if (enabledetection.Checked == true)
                 {
@@ -1880,9 +1879,9 @@ namespace PelsaLor
         {
             if (!(ignorelistcombobox.Items.Contains(gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem))))
             {
-                String hyphen = gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem);
-                hyphen = hyphen.Split('-')[0].Trim();
-                ini.WriteValue(hyphen, "XgcIgnoreDetect", "true");
+                String section = gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem);
+                section = section.Split('-')[0].Trim();
+                ini.WriteValue(section, "XgcIgnoreDetect", "true");
                 ini.Save();
                 ignorelistcombobox.Items.Add(gamedetectiongamescombobox.GetItemText(gamedetectiongamescombobox.SelectedItem));
                 ignorelistcombobox.SelectedIndex = 0;//to trigger ignore list
