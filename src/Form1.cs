@@ -393,13 +393,9 @@ namespace PelsaLor
                     // A placeholder key is written instead.
                     MessageBox.Show("Looks like you deleted the last key in this entry.\r\nAn entry must have at least one key, so i'll just shove a blank key in there for you.\r\nIf you wanted to delete this entry, just use the \"Delete Entry\" button.", "Can't let you do that Starfox.");
                     ini.WriteValue(realcatagories[EntriesComboBox.SelectedIndex], "Forever Alone", "I wish there were more Keys to talk to...");
-                    int curindex = EntriesComboBox.SelectedIndex;
-                    // Selecting another entry and back forces SelectedIndexChanged, which reloads
-                    // temp_keys from the ini so the placeholder key appears. The first entry is
-                    // already at index 0, so it is reloaded directly.
-                    EntriesComboBox.SelectedIndex = 0;
-                    EntriesComboBox.SelectedIndex = curindex;
-                    if (curindex == 0) { EntriesComboBox_SelectedIndexChanged(EntriesComboBox, EventArgs.Empty); }
+                    // The entry is reloaded, which refills temp_keys from the ini so the placeholder
+                    // key appears.
+                    EntriesComboBox_SelectedIndexChanged(EntriesComboBox, EventArgs.Empty);
                 }
                 //refresh the list...
                 EntryText.Clear();
